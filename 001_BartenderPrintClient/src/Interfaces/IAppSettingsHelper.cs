@@ -1,0 +1,10 @@
+namespace BartenderPrintClient.Interfaces
+{
+    /// <summary>
+    /// Contract implemented per platform. OpenAppSettings returns no result to callers.
+    /// </summary>
+    public interface IAppSettingsHelper
+    {
+        void OpenAppSettings();
+    }
+}
