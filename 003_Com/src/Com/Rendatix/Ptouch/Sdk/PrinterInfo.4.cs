@@ -5,11 +5,9 @@ namespace Com.Rendatix.Ptouch.Sdk {
 	
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.rendatix.ptouch.sdk']/class[@name='PrinterInfo']"
-	[global::Android.Runtime.Register ("com/rendatix/ptouch/sdk/PrinterInfo", DoNotGenerateAcw=true)]
 	public partial class PrinterInfo : global::Java.Lang.Object {
 		
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.rendatix.ptouch.sdk']/class[@name='PrinterInfo.Model']"
-		[global::Android.Runtime.Register ("com/rendatix/ptouch/sdk/PrinterInfo$Model", DoNotGenerateAcw=true)]
 		public sealed partial class Model : global::Java.Lang.Enum {
 			/// <summary>
 			/// The Register name has to equal the Java constant name. The getter reads the field

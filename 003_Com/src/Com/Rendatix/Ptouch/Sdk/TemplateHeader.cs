@@ -296,7 +296,7 @@ namespace Com.Rendatix.Ptouch.Sdk {
 			const string __id = "values.()[Lcom/rendatix/ptouch/sdk/TemplateHeader;";
 			try {
 				var __rm = _members.StaticMethods.InvokeObjectMethod (__id, null);
-				return global::Android.Runtime.JNIEnv.GetArray<global::Com.Rendatix.Ptouch.Sdk.TemplateHeader> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return (global::Com.Rendatix.Ptouch.Sdk.TemplateHeader[]) global::Android.Runtime.JNIEnv.GetArray (__rm.Handle, JniHandleOwnership.TransferLocalRef, typeof (global::Com.Rendatix.Ptouch.Sdk.TemplateHeader));
 			} finally {
 			}
 		}

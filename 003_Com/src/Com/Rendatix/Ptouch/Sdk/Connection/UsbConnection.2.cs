@@ -73,7 +73,7 @@ namespace Com.Rendatix.Ptouch.Sdk.Connection
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.ptouch.sdk.connection']/class[@name='UsbConnection']/method[@name='getReceivedSize' and count(parameter)=0]"
-		public override int ReceivedSize {
+		public override unsafe int ReceivedSize {
 			[Register ("getReceivedSize", "()I", "GetGetReceivedSizeHandler")]
 			get {
 				const string __id = "getReceivedSize.()I";
@@ -101,7 +101,7 @@ namespace Com.Rendatix.Ptouch.Sdk.Connection
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.ptouch.sdk.connection']/class[@name='UsbConnection']/method[@name='close' and count(parameter)=0]"
 		[Register ("close", "()Z", "GetCloseHandler")]
-		public override bool Close ()
+		public override unsafe bool Close ()
 		{
 			const string __id = "close.()Z";
 
@@ -141,7 +141,7 @@ namespace Com.Rendatix.Ptouch.Sdk.Connection
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.ptouch.sdk.connection']/class[@name='UsbConnection']/method[@name='open' and count(parameter)=0]"
 		[Register ("open", "()Z", "GetOpenHandler")]
-		public override bool Open ()
+		public override unsafe bool Open ()
 		{
 			const string __id = "open.()Z";
 

@@ -114,7 +114,7 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PJPrintSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The trailing ! only silences the compiler. A null handle from Java still produces a
 			// null value here.
-			var compress = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.CompressMode> (native_compress, JniHandleOwnership.DoNotTransfer)!;
+			var compress = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsCompressMode> (native_compress, JniHandleOwnership.DoNotTransfer)!;
 			__this.Compress = compress;
 		}
 #pragma warning restore 0169
@@ -123,7 +123,7 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		/// Every read and write goes to the Java object. Nothing is cached in managed code, so a
 		/// value set from Java is visible here straight away.
 		/// </summary>
-		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.CompressMode? Compress {
+		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsCompressMode? Compress {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='getCompress' and count(parameter)=0]"
 			[Register ("getCompress", "()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$CompressMode;", "GetGetCompressHandler")]
 			get {
@@ -133,7 +133,7 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
 				// TransferLocalRef hands the local reference to the wrapper, which frees it. A
 				// null result from Java comes back as null.
-				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.CompressMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsCompressMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='setCompress' and count(parameter)=1 and parameter[1][@type='com.rendatix.sdk.lmprinter.setting.PrintImageSettings.CompressMode']]"
 			
@@ -303,7 +303,7 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PJPrintSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// A null alignment handle from Java comes through as null in spite of the !.
-			var hAlignment = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.HorizontalAlignment> (native_hAlignment, JniHandleOwnership.DoNotTransfer)!;
+			var hAlignment = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsHorizontalAlignment> (native_hAlignment, JniHandleOwnership.DoNotTransfer)!;
 			__this.HAlignment = hAlignment;
 		}
 #pragma warning restore 0169
@@ -311,14 +311,14 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		/// <summary>
 		/// Holds the PrintImageSettings.HorizontalAlignment enum object that Java returns.
 		/// </summary>
-		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.HorizontalAlignment? HAlignment {
+		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsHorizontalAlignment? HAlignment {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='getHAlignment' and count(parameter)=0]"
 			[Register ("getHAlignment", "()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$HorizontalAlignment;", "GetGetHAlignmentHandler")]
 			get {
 				const string __id = "getHAlignment.()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$HorizontalAlignment;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.HorizontalAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsHorizontalAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='setHAlignment' and count(parameter)=1 and parameter[1][@type='com.rendatix.sdk.lmprinter.setting.PrintImageSettings.HorizontalAlignment']]"
 			
@@ -365,7 +365,7 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		static void n_SetHalftone_Lcom_rendatix_sdk_lmprinter_setting_PrintImageSettings_Halftone_ (IntPtr jnienv, IntPtr native__this, IntPtr native_halftone)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PJPrintSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var halftone = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.Halftone> (native_halftone, JniHandleOwnership.DoNotTransfer)!;
+			var halftone = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsHalftone> (native_halftone, JniHandleOwnership.DoNotTransfer)!;
 			__this.Halftone = halftone;
 		}
 #pragma warning restore 0169
@@ -373,14 +373,14 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		/// <summary>
 		/// Null is passed through to Java. Whether Java accepts it is decided by the Java setter.
 		/// </summary>
-		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.Halftone? Halftone {
+		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsHalftone? Halftone {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='getHalftone' and count(parameter)=0]"
 			[Register ("getHalftone", "()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$Halftone;", "GetGetHalftoneHandler")]
 			get {
 				const string __id = "getHalftone.()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$Halftone;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.Halftone> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsHalftone> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='setHalftone' and count(parameter)=1 and parameter[1][@type='com.rendatix.sdk.lmprinter.setting.PrintImageSettings.Halftone']]"
 			
@@ -663,7 +663,7 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		static void n_SetPrintOrientation_Lcom_rendatix_sdk_lmprinter_setting_PrintImageSettings_Orientation_ (IntPtr jnienv, IntPtr native__this, IntPtr native_printOrientation)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PJPrintSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var printOrientation = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.Orientation> (native_printOrientation, JniHandleOwnership.DoNotTransfer)!;
+			var printOrientation = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsOrientation> (native_printOrientation, JniHandleOwnership.DoNotTransfer)!;
 			__this.PrintOrientation = printOrientation;
 		}
 #pragma warning restore 0169
@@ -671,14 +671,14 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		/// <summary>
 		/// Orientation enum object, with the same null rules as the other enum properties.
 		/// </summary>
-		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.Orientation? PrintOrientation {
+		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsOrientation? PrintOrientation {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='getPrintOrientation' and count(parameter)=0]"
 			[Register ("getPrintOrientation", "()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$Orientation;", "GetGetPrintOrientationHandler")]
 			get {
 				const string __id = "getPrintOrientation.()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$Orientation;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.Orientation> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsOrientation> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='setPrintOrientation' and count(parameter)=1 and parameter[1][@type='com.rendatix.sdk.lmprinter.setting.PrintImageSettings.Orientation']]"
 			
@@ -724,7 +724,7 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		static void n_SetPrintQuality_Lcom_rendatix_sdk_lmprinter_setting_PrintImageSettings_PrintQuality_ (IntPtr jnienv, IntPtr native__this, IntPtr native_printQuality)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PJPrintSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var printQuality = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.PrintQuality> (native_printQuality, JniHandleOwnership.DoNotTransfer)!;
+			var printQuality = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsPrintQuality> (native_printQuality, JniHandleOwnership.DoNotTransfer)!;
 			__this.PrintQuality = printQuality;
 		}
 #pragma warning restore 0169
@@ -732,14 +732,14 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		/// <summary>
 		/// PrintQuality enum object, with the same null rules as the other enum properties.
 		/// </summary>
-		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.PrintQuality? PrintQuality {
+		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsPrintQuality? PrintQuality {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='getPrintQuality' and count(parameter)=0]"
 			[Register ("getPrintQuality", "()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$PrintQuality;", "GetGetPrintQualityHandler")]
 			get {
 				const string __id = "getPrintQuality.()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$PrintQuality;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.PrintQuality> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsPrintQuality> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='setPrintQuality' and count(parameter)=1 and parameter[1][@type='com.rendatix.sdk.lmprinter.setting.PrintImageSettings.PrintQuality']]"
 			
@@ -817,19 +817,19 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		static void n_SetScaleMode_Lcom_rendatix_sdk_lmprinter_setting_PrintImageSettings_ScaleMode_ (IntPtr jnienv, IntPtr native__this, IntPtr native_scaleMode)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PJPrintSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var scaleMode = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.ScaleMode> (native_scaleMode, JniHandleOwnership.DoNotTransfer)!;
+			var scaleMode = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsScaleMode> (native_scaleMode, JniHandleOwnership.DoNotTransfer)!;
 			__this.ScaleMode = scaleMode;
 		}
 #pragma warning restore 0169
 
-		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.ScaleMode? ScaleMode {
+		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsScaleMode? ScaleMode {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='getScaleMode' and count(parameter)=0]"
 			[Register ("getScaleMode", "()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$ScaleMode;", "GetGetScaleModeHandler")]
 			get {
 				const string __id = "getScaleMode.()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$ScaleMode;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.ScaleMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsScaleMode> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='setScaleMode' and count(parameter)=1 and parameter[1][@type='com.rendatix.sdk.lmprinter.setting.PrintImageSettings.ScaleMode']]"
 			
@@ -1043,7 +1043,7 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		static void n_SetVAlignment_Lcom_rendatix_sdk_lmprinter_setting_PrintImageSettings_VerticalAlignment_ (IntPtr jnienv, IntPtr native__this, IntPtr native_vAlignment)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PJPrintSettings> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var vAlignment = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.VerticalAlignment> (native_vAlignment, JniHandleOwnership.DoNotTransfer)!;
+			var vAlignment = global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsVerticalAlignment> (native_vAlignment, JniHandleOwnership.DoNotTransfer)!;
 			__this.VAlignment = vAlignment;
 		}
 #pragma warning restore 0169
@@ -1051,14 +1051,14 @@ namespace Com.Rendatix.Sdk.Lmprinter.Setting {
 		/// <summary>
 		/// VerticalAlignment enum object, with the same null rules as HAlignment.
 		/// </summary>
-		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.VerticalAlignment? VAlignment {
+		public virtual unsafe global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsVerticalAlignment? VAlignment {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='getVAlignment' and count(parameter)=0]"
 			[Register ("getVAlignment", "()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$VerticalAlignment;", "GetGetVAlignmentHandler")]
 			get {
 				const string __id = "getVAlignment.()Lcom/rendatix/sdk/lmprinter/setting/PrintImageSettings$VerticalAlignment;";
 			
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
-				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettings.VerticalAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Com.Rendatix.Sdk.Lmprinter.Setting.PrintImageSettingsVerticalAlignment> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.rendatix.sdk.lmprinter.setting']/class[@name='PJPrintSettings']/method[@name='setVAlignment' and count(parameter)=1 and parameter[1][@type='com.rendatix.sdk.lmprinter.setting.PrintImageSettings.VerticalAlignment']]"
 			

@@ -1,0 +1,27 @@
+// Stands in for Plugin.LatestVersionStore (the app store's version of the app). The store's version is the
+// environment variable BPC_STORE_VERSION (e.g. "9.9.9"); unset, the store has the installed version, so no update.
+// Opening the store is the host's: nothing opens.
+using System;
+using System.Threading.Tasks;
+using Xamarin.Essentials;
+
+namespace Plugin.LatestVersionStore
+{
+    public static class CrossLatestVersion
+    {
+        public static LatestVersion Current { get; } = new LatestVersion();
+    }
+
+    public class LatestVersion
+    {
+        public string InstalledVersionNumber => AppInfo.VersionString;
+
+        public Task<string> GetLatestVersionNumber()
+        {
+            var store = Environment.GetEnvironmentVariable("BPC_STORE_VERSION");
+            return Task.FromResult(string.IsNullOrEmpty(store) ? InstalledVersionNumber : store);
+        }
+
+        public Task OpenAppInStore() => Task.CompletedTask;
+    }
+}

@@ -1,0 +1,19 @@
+// Stands in for Xamarin.Essentials' MainThread: the main thread is the one the Xamarin.Forms platform (Device) runs.
+using System;
+using Xamarin.Forms;
+
+namespace Xamarin.Essentials
+{
+    public static class MainThread
+    {
+        public static bool IsMainThread => !Device.IsInvokeRequired;
+
+        public static void BeginInvokeOnMainThread(Action action)
+        {
+            if (IsMainThread)
+                action();
+            else
+                Device.BeginInvokeOnMainThread(action);
+        }
+    }
+}
