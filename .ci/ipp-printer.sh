@@ -43,7 +43,8 @@ EOF
     for i in $(seq 50); do avahi-daemon --check 2>/dev/null && break; sleep 0.1; done
   fi
 
-  ippeveprinter -p 8631 -n 127.0.0.1 -d "$IPP_SPOOL" -k -f application/pdf,image/pwg-raster,image/urf,image/jpeg \
+  # -n localhost makes it listen on 127.0.0.1 and ::1 only.
+  ippeveprinter -p 8631 -n localhost -d "$IPP_SPOOL" -k -f application/pdf,image/pwg-raster,image/urf,image/jpeg \
     "Test IPP" >"$IPP_PRINTER_DIR/ippeveprinter.log" 2>&1 </dev/null &
   IPP_PRINTER_PIDS+=($!)
   for i in $(seq 100); do
