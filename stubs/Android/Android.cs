@@ -111,11 +111,12 @@ namespace Android.App
     /// <summary>Drives an activity's lifecycle (what Android's ActivityThread does through Instrumentation).</summary>
     public class Instrumentation : Java.Lang.Object
     {
-        public Activity NewActivity(Type activityType, Context context, Intent intent)
+        /// <summary>Creates the activity and attaches its own base context, as Android does before OnCreate.</summary>
+        public Activity NewActivity(Type activityType, Intent intent)
         {
             var activity = (Activity)System.Activator.CreateInstance(activityType);
             activity.Intent = intent;
-            activity.AttachBaseContext(context);
+            activity.AttachBaseContext(Application.Context.CreateConfigurationContext(Application.Context.Resources.Configuration));
             return activity;
         }
 
@@ -445,6 +446,16 @@ namespace Android.Views
         public bool Post(Action action) => new Handler(Looper.MainLooper).Post(action);
         public bool PostDelayed(Action action, long delayMillis) => new Handler(Looper.MainLooper).PostDelayed(action, delayMillis);
         public virtual void Invalidate() { }
+    }
+
+    public class ViewGroup : View
+    {
+        readonly List<View> children = new List<View>();
+        public ViewGroup(Context context) : base(context) { }
+        public int ChildCount => children.Count;
+        public View GetChildAt(int index) => children[index];
+        public void AddView(View child) => children.Add(child);
+        public void RemoveView(View child) => children.Remove(child);
     }
 
     [Flags]

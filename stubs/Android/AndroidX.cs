@@ -23,7 +23,7 @@ namespace AndroidX.AppCompat.App
         public static int DefaultNightMode { get; set; } = ModeNightFollowSystem;
     }
 
-    /// <summary>A dialog with no screen: showing it writes it to the log; a button runs when <see cref="Click"/> is called.</summary>
+    /// <summary>A dialog with no screen: showing it writes it to the log.</summary>
     public class AlertDialog : Java.Lang.Object, IDialogInterface
     {
         readonly Builder builder;
@@ -33,11 +33,6 @@ namespace AndroidX.AppCompat.App
         public void Show() { IsShowing = true; Log.Info("AlertDialog", $"{builder.Title}: {builder.Message} [{builder.PositiveText}]"); }
         public void Cancel() => Dismiss();
         public void Dismiss() => IsShowing = false;
-        public void Click(int which)
-        {
-            Dismiss();
-            if (which == (int)DialogButtonType.Positive) builder.Positive?.Invoke(this, new DialogClickEventArgs(which));
-        }
 
         public class Builder : Java.Lang.Object
         {
@@ -55,8 +50,6 @@ namespace AndroidX.AppCompat.App
             public AlertDialog Show() { var dialog = Create(); dialog.Show(); return dialog; }
         }
     }
-
-    public enum DialogButtonType { Positive = -1, Negative = -2, Neutral = -3 }
 }
 
 namespace AndroidX.Core.Content

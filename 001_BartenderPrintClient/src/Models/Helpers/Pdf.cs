@@ -6,6 +6,7 @@ using System.Threading;
 using Apitron.PDF.Rasterizer;
 using Apitron.PDF.Rasterizer.Configuration;
 using Apitron.PDF.Rasterizer.ErrorHandling;
+using Page = Apitron.PDF.Rasterizer.Page;
 using BartenderPrintClient.Interfaces.CrossPlatform;
 using BartenderPrintClient.Models.Printers;
 using BartenderPrintClient.Models.Queue;

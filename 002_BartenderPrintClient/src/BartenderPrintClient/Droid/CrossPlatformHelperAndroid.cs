@@ -14,6 +14,7 @@ using Zebra.Sdk.Printer.Discovery;
 using Application = Android.App.Application;
 using DiscoveredPrinter = BartenderPrintClient.Models.Printers.Helpers.DiscoveredPrinter;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BartenderPrintClient.Droid.CrossPlatformHelperAndroid))]
 namespace BartenderPrintClient.Droid
 {
     public class CrossPlatformHelperAndroid : ICrossPlatformHelper
@@ -23,13 +24,13 @@ namespace BartenderPrintClient.Droid
         public string GetMeasurementSystem()
         {
             // Uses the default locale's country. Only the US, Liberia and Myanmar map to imperial,
-            // and a locale with no country gives Standard.
+            // and a locale with no country gives Millimeters.
             string country = Java.Util.Locale.Default.Country.ToUpper();
             if (country == "US" || country == "LR" || country == "MM")
             {
-                return UnitTypes.Imperial.ToString();
+                return UnitTypes.Inches.ToString();
             }
-            return UnitTypes.Standard.ToString();
+            return UnitTypes.Millimeters.ToString();
         }
 
         /// <summary>

@@ -18,7 +18,6 @@ using Java.Net;
 using Xamarin.Essentials;
 using FontScale = Xamarin.Forms.Forms;
 using Rg.Plugins.Popup;
-using Globals = BartenderPrintClient.Globals;
 using Java.Util;
 using System.Collections.Generic;
 

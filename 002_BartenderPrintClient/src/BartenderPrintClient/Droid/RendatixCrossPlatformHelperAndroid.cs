@@ -14,6 +14,7 @@ using BartenderPrintClient.Structs;
 using SkiaSharp.Views.Android;
 using Printer = BartenderPrintClient.Models.Printers.Printer;
 
+[assembly: Xamarin.Forms.Dependency(typeof(BartenderPrintClient.Droid.RendatixCrossPlatformHelperAndroid))]
 namespace BartenderPrintClient.Droid
 {
     /// <summary>
@@ -153,15 +154,15 @@ namespace BartenderPrintClient.Droid
 
         /// <summary>
         /// Sends the bytes unchanged as one job. Outcomes: Cancelled before connecting,
-        /// ConnectionError for an unknown connection type or a failed open, GeneralError for any
-        /// exception such as an unknown model name, otherwise Completed.
+        /// UnableToConnect for an unknown connection type or a failed open, UnableToPrint for any
+        /// exception such as an unknown model name, otherwise Success.
         /// </summary>
         public JobActionResult PrintBytes(Printer printerDetails, byte[] bytes, string printJobName = "Web Print Service Print Job")
         {
             JobActionResult actionResult = new JobActionResult
             {
                 PagesSent = 0,
-                Status = PrintJobStatus.Error
+                Status = PrintJobStatus.UnableToPrint
             };
 
             // The queue's current job is taken as the job being printed and must not be null. Its
@@ -183,7 +184,7 @@ namespace BartenderPrintClient.Droid
                 string modelName = printerDetails.ModelName.Replace("-", "_").Replace("Rendatix ", "");
                 Android.Util.Log.Info(Tag, $"Model name = {modelName}");
                 // ValueOf throws for a name that is not an SDK model constant, and a null
-                // ModelName throws on Replace; both end as GeneralError.
+                // ModelName throws on Replace; both end as UnableToPrint.
                 sdkPrinterInfo.PrinterModel = PrinterInfo.Model.ValueOf(modelName);
 
                 if (printerDetails.Connection.ConnectionType == ConnectionTypes.Bluetooth)
@@ -202,7 +203,7 @@ namespace BartenderPrintClient.Droid
                 else
                 {
                     Android.Util.Log.Error(Tag, $"Unknown ConnectionType = {printerDetails.Connection.ConnectionType}");
-                    actionResult.Status = PrintJobStatus.ConnectionError;
+                    actionResult.Status = PrintJobStatus.UnableToConnect;
                     return actionResult;
                 }
                 printer.SetPrinterInfo(sdkPrinterInfo);
@@ -232,22 +233,22 @@ namespace BartenderPrintClient.Droid
                     printer.EndCommunication();
                     Android.Util.Log.Info(Tag, $"Connection has been closed");
 
-                    // Completed only means SendBinary returned without an exception; no printer
+                    // Success only means SendBinary returned without an exception; no printer
                     // status is read.
-                    actionResult.Status = PrintJobStatus.Completed;
+                    actionResult.Status = PrintJobStatus.Success;
                     return actionResult;
                 }
                 else
                 {
                     Android.Util.Log.Warn(Tag, $"Unable to open connection");
-                    actionResult.Status = PrintJobStatus.ConnectionError;
+                    actionResult.Status = PrintJobStatus.UnableToConnect;
                     return actionResult;
                 }
             }
             catch (Exception ex)
             {
                 Android.Util.Log.Error(Tag, ex.Message);
-                actionResult.Status = PrintJobStatus.GeneralError;
+                actionResult.Status = PrintJobStatus.UnableToPrint;
                 return actionResult;
             }
         }
@@ -262,7 +263,7 @@ namespace BartenderPrintClient.Droid
             JobActionResult actionResult = new JobActionResult
             {
                 PagesSent = 0,
-                Status = PrintJobStatus.Error
+                Status = PrintJobStatus.UnableToPrint
             };
 
             PrintJob job = PrintQueue.Current.GetCurrentPrintJob();
@@ -404,7 +405,7 @@ namespace BartenderPrintClient.Droid
                         // only if that list gains a model without a matching case here.
                         default:
                             // Not supported for now
-                            actionResult.Status = PrintJobStatus.NotSupported;
+                            actionResult.Status = PrintJobStatus.PrinterIsNotSupported;
                             return actionResult;
                     }
 
@@ -422,7 +423,7 @@ namespace BartenderPrintClient.Droid
                     }
                     else
                     {
-                        actionResult.Status = PrintJobStatus.NotSupported;
+                        actionResult.Status = PrintJobStatus.PrinterIsNotSupported;
                         return actionResult;
                     }
 
@@ -441,14 +442,14 @@ namespace BartenderPrintClient.Droid
                 // Device Capabilities
                 bool printHighResolution = (sdkPrinterInfo.EsPrintQuality == PrinterInfo.PrintQuality.HighResolution);
                 // Render resolution follows EsPrintQuality as set above. Rendering runs before any
-                // port setup, so a PDF that yields no pages returns GeneralError without
+                // port setup, so a PDF that yields no pages returns UnableToPrint without
                 // connecting.
                 List<SkiaSharp.SKBitmap> bitmaps = Pdf.PdfToBitmaps(bytes, printerDetails, printHighResolution, true);
 
                 if (bitmaps == null || bitmaps.Count == 0)
                 {
                     Android.Util.Log.Warn(Tag, $"Unable to convert PDF to Bitmap list");
-                    actionResult.Status = PrintJobStatus.GeneralError;
+                    actionResult.Status = PrintJobStatus.UnableToPrint;
                     return actionResult;
                 }
 
@@ -468,7 +469,7 @@ namespace BartenderPrintClient.Droid
                 else
                 {
                     Android.Util.Log.Error(Tag, $"Unknown ConnectionType = {printerDetails.Connection.ConnectionType}");
-                    actionResult.Status = PrintJobStatus.ConnectionError;
+                    actionResult.Status = PrintJobStatus.UnableToConnect;
                     return actionResult;
                 }
                 // SetPrinterInfo runs once here, after model, paper and port are all on
@@ -486,10 +487,10 @@ namespace BartenderPrintClient.Droid
                 bool isStartCommunication = printer.StartCommunication();
                 if (isStartCommunication)
                 {
-                    // Completed is set up front and downgraded inside the loop. An exception in
+                    // Success is set up front and downgraded inside the loop. An exception in
                     // the loop is only logged; the connection is still closed below and the status
                     // keeps its last value.
-                    actionResult.Status = PrintJobStatus.Completed;
+                    actionResult.Status = PrintJobStatus.Success;
                     try
                     {
                         string byteString = BartenderPrintClient.Models.Helpers.Utils.ByteArrayToHexString(bytes);
@@ -505,7 +506,7 @@ namespace BartenderPrintClient.Droid
 
                             PrinterStatus resultPrint = printer.PrintImage(bitmap.ToBitmap());
                             // A page counts as sent even when PrintImage reports an error, e.g. an
-                            // error on page 3 gives PagesSent 3 with GeneralError.
+                            // error on page 3 gives PagesSent 3 with UnableToPrint.
                             ++actionResult.PagesSent;
                             Android.Util.Log.Info(Tag, $"Bitmap has been sent");
 
@@ -514,7 +515,7 @@ namespace BartenderPrintClient.Droid
                             if (resultPrint.ErrorCode != PrinterInfo.ErrorCode.ErrorNone)
                             {
                                 // Print error, interrupt execution
-                                actionResult.Status = PrintJobStatus.GeneralError;
+                                actionResult.Status = PrintJobStatus.UnableToPrint;
                                 break;
                             }
 
@@ -539,14 +540,14 @@ namespace BartenderPrintClient.Droid
                 else
                 {
                     Android.Util.Log.Error(Tag, $"Unable to start communication (PDF)");
-                    actionResult.Status = PrintJobStatus.ConnectionError;
+                    actionResult.Status = PrintJobStatus.UnableToConnect;
                     return actionResult;
                 }
             }
             catch (Exception ex)
             {
                 Android.Util.Log.Error(Tag, ex.Message);
-                actionResult.Status = PrintJobStatus.GeneralError;
+                actionResult.Status = PrintJobStatus.UnableToPrint;
             }
             return actionResult;
         }

@@ -1,0 +1,45 @@
+using System.Timers;
+using BartenderPrintClient.Models;
+
+namespace BartenderPrintClient.Services.Managers
+{
+    /// <summary>
+    /// Watches the hub connection while it runs: every 30 seconds it sends the health ping, or
+    /// restarts the connection when it dropped or the network changed.
+    /// </summary>
+    public class PrintRouterConnectionService
+    {
+        public static PrintRouterConnectionService Current { get; } = new PrintRouterConnectionService();
+
+        private readonly Timer _timer = new Timer(30 * 1000) { AutoReset = false };
+        private volatile bool _running;
+
+        private PrintRouterConnectionService()
+        {
+            _timer.Elapsed += (sender, e) =>
+            {
+                try
+                {
+                    PrintRouterConnection.Current.ReconnectDisconnectedHubConnections();
+                }
+                finally
+                {
+                    if (_running)
+                        _timer.Start();
+                }
+            };
+        }
+
+        public void Start()
+        {
+            _running = true;
+            _timer.Start();
+        }
+
+        public void Stop()
+        {
+            _running = false;
+            _timer.Stop();
+        }
+    }
+}

@@ -1,0 +1,205 @@
+// Stands in for Xamarin.Forms' Android renderers (ExportRenderer, VisualElementRenderer, ViewRenderer, WebViewRenderer). The web view fetches pages over HTTP and runs no JavaScript.
+using System;
+using System.ComponentModel;
+using System.Linq;
+using System.Net.Http;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.OS;
+using Android.Webkit;
+using Xamarin.Forms.Platform.Android;
+using AWebView = Android.Webkit.WebView;
+using AView = Android.Views.View;
+
+namespace Xamarin.Forms
+{
+    [AttributeUsage(AttributeTargets.Assembly, AllowMultiple = true)]
+    public sealed class ExportRendererAttribute : HandlerAttribute
+    {
+        public ExportRendererAttribute(Type handler, Type target) : base(handler, target) { }
+    }
+}
+
+namespace Xamarin.Forms.Platform.Android
+{
+    public interface IVisualElementRenderer
+    {
+        VisualElement Element { get; }
+        void SetElement(VisualElement element);
+    }
+
+    public class ElementChangedEventArgs<TElement> : EventArgs where TElement : Element
+    {
+        public ElementChangedEventArgs(TElement oldElement, TElement newElement)
+        {
+            OldElement = oldElement;
+            NewElement = newElement;
+        }
+
+        public TElement OldElement { get; }
+        public TElement NewElement { get; }
+    }
+
+    public abstract class VisualElementRenderer<TElement> : AView, IVisualElementRenderer where TElement : VisualElement
+    {
+        protected VisualElementRenderer(Context context) : base(context) { }
+
+        public TElement Element { get; private set; }
+
+        VisualElement IVisualElementRenderer.Element => Element;
+
+        void IVisualElementRenderer.SetElement(VisualElement element) => SetElement((TElement)element);
+
+        public void SetElement(TElement element)
+        {
+            var old = Element;
+            if (old != null)
+                old.PropertyChanged -= OnElementPropertyChanged;
+            Element = element;
+            if (element != null)
+                element.PropertyChanged += OnElementPropertyChanged;
+            OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
+        }
+
+        protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
+
+        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
+    }
+
+    public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : AView
+    {
+        protected ViewRenderer(Context context) : base(context) { }
+
+        public TNativeView Control { get; private set; }
+
+        protected virtual TNativeView CreateNativeControl() => null;
+
+        protected void SetNativeControl(TNativeView control) => Control = control;
+    }
+
+    public class WebViewRenderer : ViewRenderer<WebView, AWebView>, IWebViewDelegate
+    {
+        internal WebNavigationEvent nextEvent = WebNavigationEvent.NewPage;
+
+        public WebViewRenderer(Context context) : base(context) { }
+
+        internal IWebViewController ElementController => Element;
+
+        protected override AWebView CreateNativeControl() => new AWebView(Context);
+
+        protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
+        {
+            base.OnElementChanged(e);
+            if (e.OldElement is WebView old)
+            {
+                old.EvalRequested -= OnEvalRequested;
+                old.EvaluateJavaScriptRequested -= OnEvaluateJavaScriptRequested;
+                old.GoBackRequested -= OnGoBackRequested;
+                old.ReloadRequested -= OnReloadRequested;
+            }
+            if (e.NewElement is WebView element)
+            {
+                if (Control == null)
+                {
+                    SetNativeControl(CreateNativeControl());
+                    Control.Settings.JavaScriptEnabled = true;
+                    Control.SetWebViewClient(new FormsWebViewClient(this));
+                }
+                element.EvalRequested += OnEvalRequested;
+                element.EvaluateJavaScriptRequested += OnEvaluateJavaScriptRequested;
+                element.GoBackRequested += OnGoBackRequested;
+                element.ReloadRequested += OnReloadRequested;
+                element.Source?.Load(this);
+            }
+        }
+
+        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
+        {
+            base.OnElementPropertyChanged(sender, e);
+            if (e.PropertyName == WebView.SourceProperty.PropertyName)
+                Element.Source?.Load(this);
+        }
+
+        public void LoadUrl(string url) => Control.LoadUrl(url);
+
+        // No page is drawn here, so there is nothing to do with HTML given inline.
+        public void LoadHtml(string html, string baseUrl) { }
+
+        void OnEvalRequested(object sender, Internals.EvalRequested e) => Control.EvaluateJavascript(e.Script, null);
+
+        Task<string> OnEvaluateJavaScriptRequested(string script)
+        {
+            Control.EvaluateJavascript(script, null);
+            return Task.FromResult<string>(null);
+        }
+
+        void OnGoBackRequested(object sender, EventArgs e)
+        {
+            nextEvent = WebNavigationEvent.Back;
+            Control.GoBack();
+        }
+
+        void OnReloadRequested(object sender, EventArgs e)
+        {
+            nextEvent = WebNavigationEvent.Refresh;
+            Control.Reload();
+        }
+    }
+
+    // The page load: Navigating may cancel it; the page is fetched with the web view's cookies, then Navigated tells the result.
+    public class FormsWebViewClient : WebViewClient
+    {
+        static readonly HttpClient http = new HttpClient(new HttpClientHandler { UseCookies = false });
+        readonly WebViewRenderer renderer;
+
+        public FormsWebViewClient(WebViewRenderer renderer) => this.renderer = renderer;
+
+        public override bool ShouldOverrideUrlLoading(AWebView view, string url)
+        {
+            var args = new WebNavigatingEventArgs(renderer.nextEvent, new UrlWebViewSource { Url = url }, url);
+            renderer.ElementController?.SendNavigating(args);
+            return args.Cancel;
+        }
+
+        public override async void OnPageFinished(AWebView view, string url)
+        {
+            var navigationEvent = renderer.nextEvent;
+            renderer.nextEvent = WebNavigationEvent.NewPage;
+            var result = await Fetch(url);
+            new Handler(Looper.MainLooper).Post(() =>
+            {
+                var controller = renderer.ElementController;
+                if (controller == null)
+                    return;
+                controller.CanGoBack = view.CanGoBack();
+                controller.SendNavigated(new WebNavigatedEventArgs(navigationEvent, new UrlWebViewSource { Url = url }, url, result));
+            });
+        }
+
+        static async Task<WebNavigationResult> Fetch(string url)
+        {
+            try
+            {
+                var request = new HttpRequestMessage(HttpMethod.Get, url);
+                var cookies = CookieManager.Instance.GetCookie(url);
+                if (cookies != null)
+                    request.Headers.Add("Cookie", cookies);
+                using (var response = await http.SendAsync(request).ConfigureAwait(false))
+                {
+                    if (response.Headers.TryGetValues("Set-Cookie", out var set))
+                        foreach (var cookie in set)
+                            CookieManager.Instance.SetCookie(url, cookie);
+                    return response.IsSuccessStatusCode ? WebNavigationResult.Success : WebNavigationResult.Failure;
+                }
+            }
+            catch (TaskCanceledException)
+            {
+                return WebNavigationResult.Timeout;
+            }
+            catch (Exception)
+            {
+                return WebNavigationResult.Failure;
+            }
+        }
+    }
+}
