@@ -1,6 +1,7 @@
 # IPP test printer for the tests: ippeveprinter on 127.0.0.1:8631 with a loopback-only dbus and avahi-daemon.
 # Source it, then `ipp_printer_start` (exports IPP_PRINTER_URI and IPP_SPOOL) and `ipp_printer_stop` at the end.
 IPP_PRINTER_PIDS=()
+PATH="$PATH:/usr/sbin:/sbin"
 
 ipp_printer_start() {
   local need=() i

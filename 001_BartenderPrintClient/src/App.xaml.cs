@@ -8,7 +8,6 @@ using BartenderPrintClient.Models;
 using System.Linq;
 using BartenderPrintClient.Models.Printers.Helpers;
 using BartenderPrintClient.Services;
-using Logger = BartenderPrintClient.Models.Printers.Helpers.Logger;
 using BartenderPrintClient.ViewModels;
 using BartenderPrintClient.Interfaces.CrossPlatform;
 using Plugin.LatestVersionStore;
@@ -126,7 +125,7 @@ namespace BartenderPrintClient
                     }
                 }
 
-                PrintClient.Current.DiscoverPrinters();
+                PrintClient.Current.DiscoverPrinters(null);
             });
 
             t.IsBackground = true;

@@ -446,6 +446,13 @@ namespace Android.Views
         public bool Post(Action action) => new Handler(Looper.MainLooper).Post(action);
         public bool PostDelayed(Action action, long delayMillis) => new Handler(Looper.MainLooper).PostDelayed(action, delayMillis);
         public virtual void Invalidate() { }
+        public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
+    }
+
+    // Raised after each layout pass of the window on a device; nothing lays out native views here.
+    public class ViewTreeObserver : Java.Lang.Object
+    {
+        public event EventHandler GlobalLayout;
     }
 
     public class ViewGroup : View

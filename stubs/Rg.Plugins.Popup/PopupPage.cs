@@ -11,6 +11,9 @@ namespace Rg.Plugins.Popup.Pages
     {
         public bool CloseWhenBackgroundIsClicked { get; set; } = true;
         public ScaleAnimation Animation { get; set; }
+
+        // Back closes the popup unless a page overrides this.
+        protected override bool OnBackButtonPressed() => false;
     }
 }
 

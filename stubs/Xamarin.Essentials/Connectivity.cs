@@ -8,6 +8,8 @@ namespace Xamarin.Essentials
 {
     public enum ConnectionProfile { Unknown, Cellular, Ethernet, WiFi }
 
+    public enum NetworkAccess { Unknown, None, Local, ConstrainedInternet, Internet }
+
     public class ConnectivityChangedEventArgs : EventArgs
     {
         public ConnectivityChangedEventArgs(IEnumerable<ConnectionProfile> profiles) => ConnectionProfiles = profiles;
@@ -25,6 +27,8 @@ namespace Xamarin.Essentials
             NetworkInterface.GetAllNetworkInterfaces()
                 .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
                 .Select(n => ToProfile(n.NetworkInterfaceType)).ToList();
+
+        public static NetworkAccess NetworkAccess => ConnectionProfiles.Any() ? NetworkAccess.Internet : NetworkAccess.None;
 
         // Raised on the main thread when the set of profiles changes.
         public static event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged

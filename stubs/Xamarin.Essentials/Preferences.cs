@@ -38,6 +38,8 @@ namespace Xamarin.Essentials
 
         public static void Set(string key, string value) => Write(key, value);
 
+        public static void Set(string key, bool value) => Write(key, value.ToString());
+
         public static void Set(string key, DateTime value) => Write(key, value.ToBinary().ToString(CultureInfo.InvariantCulture));
 
         public static void Remove(string key) => Write(key, null);

@@ -21,8 +21,6 @@ namespace Xamarin.Forms
     {
         internal static Context Context { get; private set; }
 
-        internal static readonly HttpClient Http = new HttpClient();
-
         public static void SetFlags(params string[] flags) => Device.SetFlags(flags);
 
         // Called on the main thread, as on Android.
@@ -40,6 +38,8 @@ namespace Xamarin.Forms
 
     sealed class AndroidPlatformServices : IPlatformServices
     {
+        static readonly HttpClient http = new HttpClient();
+
         static Handler Main => new Handler(Looper.MainLooper);
 
         public bool IsInvokeRequired => !Looper.MainLooper.IsCurrentThread;
@@ -95,7 +95,7 @@ namespace Xamarin.Forms
 
         public async Task<Stream> GetStreamAsync(Uri uri, CancellationToken cancellationToken)
         {
-            var response = await Forms.Http.GetAsync(uri, cancellationToken);
+            var response = await http.GetAsync(uri, cancellationToken);
             response.EnsureSuccessStatusCode();
             return await response.Content.ReadAsStreamAsync();
         }
@@ -138,7 +138,7 @@ namespace Xamarin.Forms
         public override double ScalingFactor => metrics.Density;
     }
 
-    // Animation frames every 16 ms on the main thread while an animation runs.
+    // Animation frames every 16 ms on the main thread while an animation runs, each with the time since the last.
     sealed class LooperTicker : Ticker
     {
         readonly Stopwatch clock = new Stopwatch();
@@ -153,7 +153,10 @@ namespace Xamarin.Forms
             Device.StartTimer(TimeSpan.FromMilliseconds(16), () =>
             {
                 if (running)
+                {
                     SendSignals(clock.ElapsedMilliseconds);
+                    clock.Restart();
+                }
                 return running;
             });
         }

@@ -22,6 +22,15 @@ namespace Xamarin.Forms.Platform.Android
                 if (e.PropertyName == nameof(Application.MainPage))
                     ShowMainPage();
             };
+            // Pages shown over the main page (popups) get the platform when they appear.
+            application.PageAppearing += (s, page) =>
+            {
+                if (page.Parent == application && page != application.MainPage)
+                {
+                    AttachTree(page);
+                    page.ForceLayout();
+                }
+            };
             application.SendStart();
             ShowMainPage();
         }
@@ -31,7 +40,7 @@ namespace Xamarin.Forms.Platform.Android
             var page = application.MainPage;
             if (page == null)
                 return;
-            Attach(page);
+            AttachTree(page);
             var screen = Device.Info.ScaledScreenSize;
             page.Layout(new Rectangle(0, 0, screen.Width, screen.Height));
             page.SendAppearing();
@@ -51,8 +60,13 @@ namespace Xamarin.Forms.Platform.Android
                     renderer.SetElement(visual);
                 }
             }
+        }
+
+        void AttachTree(Element element)
+        {
+            Attach(element);
             foreach (var child in new List<Element>(((IElementController)element).LogicalChildren))
-                Attach(child);
+                AttachTree(child);
         }
 
         protected override void OnPause()

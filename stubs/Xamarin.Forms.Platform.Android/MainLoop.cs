@@ -9,13 +9,14 @@ namespace Xamarin.Forms.Platform.Android
 {
     public static class MainLoop
     {
+        static readonly object gate = new object();
         static Thread thread;
 
         // Starts the main looper on a new background thread (once); from then on that thread is the app's main thread.
         // An exception that escapes a queued action is logged as a fatal exception and the loop goes on.
         public static void Start()
         {
-            lock (typeof(MainLoop))
+            lock (gate)
             {
                 if (thread != null)
                     return;
@@ -73,7 +74,7 @@ namespace Xamarin.Forms.Platform.Android
             return result;
         }
 
-        // Waits until the main thread has run everything queued so far, and what that queued in turn, up to `rounds` levels.
+        // Waits until the main thread has run what is queued now, and what that queues in turn, `rounds` deep (timers not due yet stay queued).
         public static void Drain(int rounds = 3)
         {
             for (int i = 0; i < rounds; i++)

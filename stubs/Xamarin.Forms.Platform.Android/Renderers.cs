@@ -1,7 +1,6 @@
 // Stands in for Xamarin.Forms' Android renderers (ExportRenderer, VisualElementRenderer, ViewRenderer, WebViewRenderer). The web view fetches pages over HTTP and runs no JavaScript.
 using System;
 using System.ComponentModel;
-using System.Linq;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Android.Content;
@@ -22,7 +21,7 @@ namespace Xamarin.Forms
 
 namespace Xamarin.Forms.Platform.Android
 {
-    public interface IVisualElementRenderer
+    interface IVisualElementRenderer
     {
         VisualElement Element { get; }
         void SetElement(VisualElement element);

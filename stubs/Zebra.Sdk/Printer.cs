@@ -1,5 +1,6 @@
 // Stands in for the Zebra SDK's printer, printer factory and network discovery (discovery is a device part: it finds nothing).
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -77,7 +78,21 @@ namespace Zebra.Sdk.Printer.Discovery
 {
     public interface DiscoveryHandler
     {
+        void FoundPrinter(DiscoveredPrinter printer);
         void DiscoveryFinished();
+        void DiscoveryError(string message);
+    }
+
+    public class DiscoveredPrinter
+    {
+        public DiscoveredPrinter(string address, Dictionary<string, string> discoveryDataMap)
+        {
+            Address = address;
+            DiscoveryDataMap = discoveryDataMap;
+        }
+
+        public string Address { get; }
+        public Dictionary<string, string> DiscoveryDataMap { get; }
     }
 
     public static class NetworkDiscoverer

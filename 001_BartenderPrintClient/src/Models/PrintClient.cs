@@ -501,7 +501,7 @@ namespace BartenderPrintClient.Models
         public int Status { get; set; }
         public string StatusText { get; set; }
         public string Devmode { get; set; }
-        public PrinterDeviceCaps DeviceCaps { get; set; }
+        public Printers.Helpers.PrinterDeviceCaps DeviceCaps { get; set; }
         public PaperSize[] PaperSizes { get; set; }
         public PaperSource[] PaperSources { get; set; }
         public bool CanAccessLocally { get; set; }

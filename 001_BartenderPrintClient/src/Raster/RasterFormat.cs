@@ -10,6 +10,7 @@ namespace BartenderPrintClient.Raster
 		/// Pwg is 0 and is the default when no format is set.
 		/// </summary>
 		Pwg,
-		Urf
+		Urf,
+		Tspl
 	}
 }

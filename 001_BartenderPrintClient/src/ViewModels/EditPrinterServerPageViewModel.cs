@@ -2,7 +2,6 @@ using BartenderPrintClient.enums;
 using BartenderPrintClient.Models;
 using BartenderPrintClient.Models.Helpers;
 using BartenderPrintClient.Resources;
-using BartenderPrintClient.validation;
 using BartenderPrintClient.Views;
 using BartenderPrintClient.Views.Popups;
 using System;
@@ -534,7 +533,7 @@ namespace BartenderPrintClient.ViewModels
                 RestoreErrors();
                 // When the connection check fails, no popup is pushed. The HidePopup call at the
                 // end still runs and relies on its own catch.
-                if (await validation.ViewHelper.CheckConnection(true))
+                if (await ViewHelper.CheckConnection(true))
                 {
                     await Rg.Plugins.Popup.Services.PopupNavigation.PushAsync(new LoadingPage(), true);
                     NameEmpty = false;

@@ -6,7 +6,6 @@ using BartenderPrintClient.Services;
 using BartenderPrintClient.ViewModels;
 using BartenderPrintClient.Views.Parents;
 using System;
-using Unified_Print_Client.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace BartenderPrintClient.Views
@@ -133,7 +132,7 @@ namespace BartenderPrintClient.Views
                     {
                         switch (error)
                         {
-                            case PrintRouterValidationError.NameRequired:
+                            case PrintRouterValidationError.NameIsRequired:
                                 vm.NameEmpty = true;
                                 vm.IsNameError = true;
                                 break;

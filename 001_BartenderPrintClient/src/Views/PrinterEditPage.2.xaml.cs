@@ -13,11 +13,9 @@ using BartenderPrintClient.Resources;
 using Plugin.InputKit.Shared.Controls;
 using BartenderPrintClient.Controllers;
 using BartenderPrintClient.Models.Helpers;
-using BartenderPrintClient.Models.SignalR;
 using BartenderPrintClient.Models.Printers.Helpers;
 using BartenderPrintClient.Models.Printers;
 using BartenderPrintClient.enums;
-using BartenderPrintClient.Models.Configs;
 using BartenderPrintClient.Views.Parents;
 using BartenderPrintClient.Views.Popups;
 
@@ -75,7 +73,7 @@ namespace BartenderPrintClient.Views
                 validate = false;
             }
 
-            if (_printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Local) //Validation for network printers
+            if (_printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Bluetooth) //Validation for network printers
             {
                 if (string.IsNullOrWhiteSpace(ipAddressEntry.Text))
                 {
@@ -103,7 +101,7 @@ namespace BartenderPrintClient.Views
 
             // The address flag is checked only for network printers. A local printer can keep an
             // old address error without failing the save.
-            if (_printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Local) //Validation for network printers
+            if (_printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Bluetooth) //Validation for network printers
             {
                 if (!returnIpFormatValidationError)
                 {

@@ -1,10 +1,9 @@
 using BartenderPrintClient.Behaviors;
 using BartenderPrintClient.Controllers;
+using BartenderPrintClient.enums;
 using BartenderPrintClient.Helper;
 using BartenderPrintClient.Models;
 using BartenderPrintClient.Resources;
-using BartenderPrintClient.Service;
-using BartenderPrintClient.Validations;
 using BartenderPrintClient.Views.Parents;
 using System;
 using System.Threading.Tasks;
@@ -15,7 +14,6 @@ using InputKit = Plugin.InputKit.Shared.Controls;
 
 namespace BartenderPrintClient.Views
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PrinterEditPage : GridPage
     {
 
@@ -81,7 +79,7 @@ namespace BartenderPrintClient.Views
         /// <summary>
         /// Takes the saved printer to edit and fills the fields from it.
         /// </summary>
-        public PrinterEditPage(object printer)
+        public PrinterEditPage(object printer) : base("OnAppearingOpenPrinterEditPage", ParentPageEventArg.ObjectArray)
         {
             // Builds every control on this page; it must run before the constructor touches
             // txtWidth, Manufacturer or any other field, which are null until then.
@@ -528,28 +526,9 @@ namespace BartenderPrintClient.Views
             Children.Add(scrollView);
         }
 
-        /// <summary>
-        /// The dialog runs on the thread pool, so the tap handler returns without waiting for it to
-        /// close.
-        /// </summary>
-        public void TapGestureRecognizer_OpenManufacturerDialogAsync(object sender, EventArgs e) =>
-            Task.Run(async () => await DialogService.ShowManufacturerAsync());
-
-        public void TapGestureRecognizer_OpenModelDialogAsync(object sender, EventArgs e) =>
-            Task.Run(async () => await DialogService.ShowModelAsync());
-
-
-        public void TapGestureRecognizer_OpenDocumentFormatSupportedDialogAsync(object sender, EventArgs e) =>
-            Task.Run(async () => await DialogService.ShowDocumentFormatSupportedHelpAsync());
-
-        public void TapGestureRecognizer_Tapped_Cancel(object sender, EventArgs e) =>
-            HelperOperations.ShowConfirmationAlert();
-
-        public void TapGestureRecognizer_Tapped_Save(object sender, EventArgs e) =>
-            HelperOperations.SavePrinterEditPage();
-
-        private void RadioButtonGroupView_SelectedItemChanged(object sender, EventArgs e)
+        private void ChangeNavigationBarVisible(bool visible)
         {
+            NavigationPage.SetHasNavigationBar(this, visible);
         }
 
     }

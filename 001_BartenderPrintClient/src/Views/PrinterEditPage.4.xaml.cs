@@ -51,7 +51,7 @@ namespace BartenderPrintClient.Views
                 {
                     connection = new PrinterConnection
                     {
-                        ConnectionType = isIpp ? ConnectionTypes.Ipp : ConnectionTypes.Net,
+                        ConnectionType = isIpp ? ConnectionTypes.Ipp : ConnectionTypes.Network,
                         Address = address,
                         PortNumber = carrierPort
                     };

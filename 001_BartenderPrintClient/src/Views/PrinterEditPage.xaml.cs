@@ -7,7 +7,6 @@ using System.Threading.Tasks;
 using BartenderPrintClient.enums;
 using BartenderPrintClient.Interfaces.CrossPlatform;
 using BartenderPrintClient.Models;
-using BartenderPrintClient.Models.Help;
 using BartenderPrintClient.Models.Helpers;
 using BartenderPrintClient.Models.Printers;
 using BartenderPrintClient.Models.Printers.Discoverer;
@@ -575,7 +574,7 @@ namespace BartenderPrintClient.Views
                 // dismiss the popup that was pushed before validation.
                 Thread _thread = new Thread(async () =>
                 {
-                    PrinterCarrier printerCarrier = null;
+                    PrinterCarrier printerCarrier = _printerCarrier;
                     try
                     {
                         if (isIpp)
@@ -597,12 +596,11 @@ namespace BartenderPrintClient.Views
                         // string.
                         var remainder = isIpp ? _printerCarrier.GetRemainderJson() ?? "" : "";
                         printer.Connection = connection;
-                        printer.Manufacturer = Manufacturer.PropertyName;
-                        printer.ModelName = Model.PropertyName;
-                        // Width and height go through StringToInt, so fractional text is converted
-                        // to an integer before it reaches LabelSize.
-                        printer.LabelSize = new LabelSize(Utils.StringToInt(txtWidth.Text), Utils.StringToInt(txtHeight.Text), _unitType);
-                        printer.FormatSupported = DocumentFormatSupportedGrid.PropertyName;
+                        printer.Manufacturer = Manufacturer.Text;
+                        printer.ModelName = Model.Text;
+                        // Width and height are the values parsed by ValidateEntries.
+                        (printer.LabelSize ??= new LabelSize()).Update(_unitType, widthVal, heightVal);
+                        printer.FormatSupportedSelected = Enum.TryParse(DocumentFormatSupportedGrid.Text, true, out DocumentFormatSupported format) ? format : (DocumentFormatSupported?)null;
                         printerCarrier.Printer = printer;
 
                         printerCarrier.SetRemainderFromJson(remainder);
@@ -628,6 +626,16 @@ namespace BartenderPrintClient.Views
                 Logger.Info(Tag, "PrinterEditPopup-- Catch -- " + json);
                 await Application.Current.MainPage.DisplayAlert(LocalizationResources.Txt_UnknownError_Text, ex.Message, LocalizationResources.Txt_Ok);
             }
+        }
+
+        /// <summary>
+        /// The edited carrier becomes the page's carrier and is saved through SetBindingPage,
+        /// which also closes the page.
+        /// </summary>
+        private void SavePrinter(object sender, EventArgs e, PrinterCarrier carrier)
+        {
+            _printerCarrier = carrier;
+            SetBindingPage(carrier.Printer, carrier.Printer.Connection, carrier.Printer.Connection.ConnectionType == ConnectionTypes.Ipp);
         }
 
         /// <summary>

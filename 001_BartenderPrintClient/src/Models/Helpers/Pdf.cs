@@ -94,7 +94,7 @@ namespace BartenderPrintClient.Models.Helpers
 
         public static List<BitmapPrint> PdfToBitmapPrint(byte[] pdfBytes, Printer printer, CancellationTokenSource ctx = null, bool resize = false)
         {
-            BitmapColorSpace colorSpace = printer.PrintCapabilities.Color ? BitmapColorSpace.Grayscale : BitmapColorSpace.BlackAndWhite;
+            BitmapColorSpace colorSpace = printer.PrintCapabilities.Color ? BitmapColorSpace.GrayScaled : BitmapColorSpace.Monochrome;
             List <BitmapPrint> result = new List<BitmapPrint>();
             List<SKBitmap> bitmaps = PdfToBitmaps(pdfBytes, printer, false, resize);
             if(bitmaps == null || bitmaps.Count == 0)

@@ -96,7 +96,7 @@ namespace BartenderPrintClient.Models.Helpers
             return string.Join(", ", bytes.Select(b => b.ToString()));
         }
 
-        public static string ByteArrayToHexString(byte[] bytes)
+        public static string ByteArrayToHexString(this byte[] bytes)
         {
             var c = new StringBuilder(bytes.Length * 2);
             foreach (var b in bytes)

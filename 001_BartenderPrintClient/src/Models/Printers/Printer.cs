@@ -4,13 +4,9 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 
 using BartenderPrintClient.enums;
-using BartenderPrintClient.Interfaces.Listeners;
 using BartenderPrintClient.Models.Helpers;
 using BartenderPrintClient.Models.Printers.Discoverer;
 using BartenderPrintClient.Models.Printers.Helpers;
-using BartenderPrintClient.ViewModels.ManualPrinters;
-using BartenderPrintClient.ViewModels.ManualPrinters.EditPrinter;
-using BartenderPrintClient.ViewModels.ManualPrinters.NewPrinter;
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using BartenderPrintClient.Resources;

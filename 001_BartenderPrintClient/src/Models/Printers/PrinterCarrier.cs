@@ -13,11 +13,8 @@ using BartenderPrintClient.Interfaces;
 using BartenderPrintClient.Models.Helpers;
 using BartenderPrintClient.Models.Printers.Discoverer;
 using BartenderPrintClient.Resources;
-using BartenderPrintClient.ViewModels.ManualPrinters;
-using BartenderPrintClient.ViewModels.ManualPrinters.NewPrinter;
 using ClientId = BarTender.Services.Printing.Common.Capabilities.ClientEnviroment;
 using LabelSize = BartenderPrintClient.Models.Printers.Helpers.LabelSize;
-using NetworkConnection = BarTender.Services.Printing.Common.Capabilities.NetworkConnection;
 using PrintCapabilities = BartenderPrintClient.Models.Printers.Helpers.PrintCapabilities;
 using CapabilitiesPrinter = BarTender.Services.Printing.Common.Capabilities.Printer;
 namespace BartenderPrintClient.Models.Printers
@@ -197,6 +194,36 @@ namespace BartenderPrintClient.Models.Printers
                 return false;
 
             return other.ConnectionHash == ConnectionHash;
+        }
+
+        /// <summary>
+        /// Shared with the print router: ready to use.
+        /// </summary>
+        [JsonIgnore]
+        public bool IsShared => IsReadyToUse;
+
+        /// <summary>
+        /// The saved fields other than Printer, as JSON; SetRemainderFromJson puts them on another
+        /// carrier and ignores an empty string.
+        /// </summary>
+        public string GetRemainderJson()
+        {
+            return JsonConvert.SerializeObject(new { PrinterGuid, IsChecked });
+        }
+
+        public void SetRemainderFromJson(string json)
+        {
+            if (!string.IsNullOrEmpty(json))
+                JsonConvert.PopulateObject(json, this);
+        }
+
+        /// <summary>
+        /// A printer set up by hand counts as seen and selected.
+        /// </summary>
+        public void SetPrinterExtraValues()
+        {
+            IsAvailable = true;
+            IsChecked = true;
         }
 
         public async Task Save()

@@ -1,14 +1,13 @@
 using System;
 using System.Threading.Tasks;
 using BartenderPrintClient.Models.Connectors;
-using BartenderPrintClient.Models.Exceptions;
+using BartenderPrintClient.enums;
 using BartenderPrintClient.Models.Helpers;
 using BartenderPrintClient.Models.Printers.Helpers;
 using BartenderPrintClient.Models.Queue;
 using Xamarin.Forms;
 using Zebra.Sdk.Printer;
 using OpenZebraConnection = Zebra.Sdk.Comm.TcpConnection;
-using PrintLocations = BartenderPrintClient.Models.Printers.Helpers.PrintLocations;
 using BartenderPrintClient.Models.Printers.Discoverer;
 using Zebra.Sdk.Comm;
 using SkiaSharp;

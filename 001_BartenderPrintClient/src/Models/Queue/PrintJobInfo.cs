@@ -4,8 +4,6 @@ using BartenderPrintClient.Services;
 using Microsoft.AspNetCore.SignalR.Client;
 using Newtonsoft.Json;
 using BarTender.Services.Printing.Common;
-using BarTender.Services.Printing.Common.Actions;
-using BarTender.Libraries.ActionFramework;
 using System.Collections.Generic;
 
 namespace BartenderPrintClient.Models.Queue

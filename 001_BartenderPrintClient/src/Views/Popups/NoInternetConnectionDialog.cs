@@ -23,7 +23,7 @@ namespace BartenderPrintClient.Views.Popups
             InitializeComponent();
 
             // On the start screen the refusal button reads Exit instead of No.
-            var isNotLogged = new[] { Screens.OpenPage }.Contains(ScreenController.Current.CurrentScreen);
+            var isNotLogged = new[] { Screens.Sites }.Contains(ScreenController.Current.CurrentScreen);
             btnNo.Text = isNotLogged ? LocalizationResources.Txt_Exit : LocalizationResources.Txt_No;
 
             // With the back button also blocked, only the two buttons dismiss the dialog.

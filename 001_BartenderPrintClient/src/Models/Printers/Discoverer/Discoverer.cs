@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
-using BarTender.Services.Printing.Common;
+using Capabilities = BarTender.Services.Printing.Common.Capabilities;
 using BartenderPrintClient.Interfaces;
 using BartenderPrintClient.Interfaces.CrossPlatform;
 using BartenderPrintClient.Models.Helpers;

@@ -5,12 +5,8 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using BarTender.Services.Printing.Common;
-using BarTender.Services.Printing.Common.BarTenderServices;
 using BarTender.Services.Printing.Common.Capabilities;
-using BarTender.Services.Printing.Common.LabelFormatHelpers;
-using BarTender.Services.Printing.Common.Network;
 using BartenderPrintClient.enums;
-using BartenderPrintClient.Exception;
 using BartenderPrintClient.Interfaces;
 using BartenderPrintClient.Interfaces.CrossPlatform;
 using BartenderPrintClient.Models.Helpers;
@@ -22,7 +18,6 @@ using SharpIpp;
 using SharpIpp.Models;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using Printer = BartenderPrintClient.Models.Printer;
 
 namespace BartenderPrintClient.Models.Printers.Discoverer
 {
@@ -230,7 +225,7 @@ namespace BartenderPrintClient.Models.Printers.Discoverer
         /// operations waiting on that lock stall during probes. Returns null on any failure,
         /// including the timeout.
         /// </summary>
-        public GetPrinterAttributesResponse GetIppInfo(PrinterConnection connection)
+        public GetPrinterAttributesResponse GetIppInfo(Helpers.PrinterConnection connection)
         {
             lock (Locks.PrinterLock)
             {
