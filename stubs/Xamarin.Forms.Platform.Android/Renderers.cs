@@ -177,6 +177,9 @@ namespace Xamarin.Forms.Platform.Android
 
         static async Task<WebNavigationResult> Fetch(string url)
         {
+            // This machine has no network beyond its loopback interface: other hosts fail unasked.
+            if (!Uri.TryCreate(url, UriKind.Absolute, out var uri) || !uri.IsLoopback)
+                return WebNavigationResult.Failure;
             try
             {
                 var request = new HttpRequestMessage(HttpMethod.Get, url);

@@ -24,6 +24,9 @@ namespace BartenderPrintClient.ViewModels
             set => SetProperty(ref _portalPrintServers, value);
         }
 
+        /// <summary>
+        /// Whether the user has added a site; the preset sites cannot be edited.
+        /// </summary>
         private bool _hasPPService;
         public bool HasPPService
         {
@@ -58,7 +61,7 @@ namespace BartenderPrintClient.ViewModels
             MessagingCenter.Subscribe<Object>(this, "OnAppearingPrintPortalServicesPage", (senders) =>
             {
                 PortalPrintServers = new ObservableCollection<PrintRouterDefinition>(Settings.Current.PrintRouterDefinitions);
-                HasPPService = PortalPrintServers.Any();
+                HasPPService = PortalPrintServers.Any(x => x.Editable);
             });
         }
 

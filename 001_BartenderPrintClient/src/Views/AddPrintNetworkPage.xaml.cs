@@ -19,10 +19,12 @@ using Xamarin.Forms;
 using Rg.Plugins.Popup.Pages;
 using System.Threading;
 using BartenderPrintClient.Models;
+using Xamarin.Forms.Xaml;
 using static BartenderPrintClient.Resources.LocalizationResources;
 
 namespace BartenderPrintClient.Views
 {
+    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AddPrintNetworkPage
     {
         /// <summary>
