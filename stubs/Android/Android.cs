@@ -236,6 +236,8 @@ namespace Android.Content
         void Dismiss();
     }
 
+    public enum DialogButtonType { Neutral = -3, Negative = -2, Positive = -1 }
+
     public class DialogClickEventArgs : EventArgs
     {
         public DialogClickEventArgs(int which) => Which = which;

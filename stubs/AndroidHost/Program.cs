@@ -11,7 +11,7 @@ MainLoop.Start();
 
 var activity = MainLoop.Invoke(() =>
 {
-    var main = instrumentation.NewActivity(typeof(MainActivity), Application.Context, new Intent("android.intent.action.MAIN"));
+    var main = instrumentation.NewActivity(typeof(MainActivity), new Intent("android.intent.action.MAIN"));
     Log.Info(Tag, "onCreate " + main);
     instrumentation.CallActivityOnCreate(main, null);
     instrumentation.CallActivityOnStart(main);

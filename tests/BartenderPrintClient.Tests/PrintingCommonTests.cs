@@ -49,6 +49,7 @@ Actions:
         [Fact]
         public void DevModeSurvivesGzipAndIsStableForTheSameSettings()
         {
+            using var app = new RunningApp();
             DevModeA Settings() => new DevModeA { dmDeviceName = "Dock printer", dmPaperWidth = 1016, dmPaperLength = 1524, dmYResolution = 203 };
             var text = Settings().ToString(true);
             Assert.Equal(text, Settings().ToString(true));
