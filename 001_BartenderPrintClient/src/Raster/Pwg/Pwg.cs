@@ -27,7 +27,7 @@ namespace BartenderPrintClient.Raster.Pwg
             {
                 var colorSpace = bitmap.ColorSpace == BitmapColorSpace.Rgb
                     ? ColorSpaces.Srgb
-                    : ColorSpaces.Black;
+                    : bitmap.ColorSpace == BitmapColorSpace.GrayScaled ? ColorSpaces.Sgray : ColorSpaces.Black;
 
                 var pwgHeader = new PwgHeader
                 {
