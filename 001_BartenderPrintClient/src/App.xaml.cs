@@ -139,6 +139,7 @@ namespace BartenderPrintClient
                 var set = Settings.Current.PrintRouterDefinitions;
                 PrinterModels.Current.Init();
                 AppSessionManager.Instance.StartSession();
+                Logger.Info(Tag, " Session started");
             });
             thread.Start();
             MainPage = new CustomBottomMenuPage();
@@ -212,6 +213,7 @@ namespace BartenderPrintClient
                     var result = await ViewHelper.CheckConnection(false);
                     var resultConnection = result;
                     Logger.Info(Tag, $" CheckAppUpdate - Finished at {DateTime.Now}. Connection: {resultConnection}; isLatest: {isLatest}; lastVersion: {lastVersion}");
+                    versionIsChecking = false;
                     MessagingCenter.Send((object)this, "OnCheckVersionFinish", resultConnection);
                 }
                 else
@@ -228,6 +230,7 @@ namespace BartenderPrintClient
                     var resultConnection = result;
 
                     Logger.Info(Tag, $" CheckAppUpdate - Finished at {DateTime.Now}. Connection: {resultConnection}; isLatest: {isLatest}; lastVersion: {lastVersion}");
+                    versionIsChecking = false;
                     MessagingCenter.Send((object)this, "OnCheckVersionFinish", resultConnection);
                 }
             }
@@ -247,9 +250,6 @@ namespace BartenderPrintClient
                 thread.IsBackground = true;
                 thread.Start();
             }
-            // This also runs after a failure, so versionIsChecking is false while a retry is still
-            // pending.
-            versionIsChecking = false;
         }
 
         private async Task<string> LookupApp()

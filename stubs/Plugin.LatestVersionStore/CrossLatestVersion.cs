@@ -1,7 +1,9 @@
 // Stands in for Plugin.LatestVersionStore (the app store's version of the app). The store's version is the
-// environment variable BPC_STORE_VERSION (e.g. "9.9.9"); unset, the store has the installed version, so no update.
+// environment variable BPC_STORE_VERSION (e.g. "9.9.9"); unset, the store has the installed version, so no update;
+// "unreachable" makes the lookup fail as it does when the store can't be reached.
 // Opening the store is the host's: nothing opens.
 using System;
+using System.Net.Http;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 
@@ -19,6 +21,8 @@ namespace Plugin.LatestVersionStore
         public Task<string> GetLatestVersionNumber()
         {
             var store = Environment.GetEnvironmentVariable("BPC_STORE_VERSION");
+            if (store == "unreachable")
+                return Task.FromException<string>(new HttpRequestException("The app store could not be reached."));
             return Task.FromResult(string.IsNullOrEmpty(store) ? InstalledVersionNumber : store);
         }
 

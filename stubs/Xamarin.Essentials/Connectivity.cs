@@ -1,8 +1,12 @@
-// Stands in for Xamarin.Essentials' Connectivity: the profiles come from the machine's network interfaces.
+// Stands in for Xamarin.Essentials' Connectivity on a phone: the machine's non-loopback interfaces that are up are the
+// phone's Wi-Fi. The device part: the environment variable BPC_NETWORK=none takes the network away (no profiles,
+// NetworkAccess.None), unset brings it back; while the app listens, a poll (every 500 ms) raises ConnectivityChanged
+// on the main thread when the profiles change, as the platform does.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Net.NetworkInformation;
+using System.Threading;
 
 namespace Xamarin.Essentials
 {
@@ -21,16 +25,17 @@ namespace Xamarin.Essentials
     {
         static EventHandler<ConnectivityChangedEventArgs> changed;
         static List<ConnectionProfile> last;
+        static Timer poll;
         static readonly object Gate = new object();
 
         public static IEnumerable<ConnectionProfile> ConnectionProfiles =>
+            Environment.GetEnvironmentVariable("BPC_NETWORK") == "none" ? new List<ConnectionProfile>() :
             NetworkInterface.GetAllNetworkInterfaces()
                 .Where(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback)
-                .Select(n => ToProfile(n.NetworkInterfaceType)).ToList();
+                .Select(n => ConnectionProfile.WiFi).Distinct().ToList();
 
         public static NetworkAccess NetworkAccess => ConnectionProfiles.Any() ? NetworkAccess.Internet : NetworkAccess.None;
 
-        // Raised on the main thread when the set of profiles changes.
         public static event EventHandler<ConnectivityChangedEventArgs> ConnectivityChanged
         {
             add
@@ -40,7 +45,7 @@ namespace Xamarin.Essentials
                     if (changed == null)
                     {
                         last = ConnectionProfiles.ToList();
-                        NetworkChange.NetworkAddressChanged += OnAddressChanged;
+                        poll = new Timer(_ => Poll(), null, 500, 500);
                     }
                     changed += value;
                 }
@@ -51,42 +56,21 @@ namespace Xamarin.Essentials
                 {
                     changed -= value;
                     if (changed == null)
-                        NetworkChange.NetworkAddressChanged -= OnAddressChanged;
+                        poll?.Dispose();
                 }
             }
         }
 
-        static void OnAddressChanged(object sender, EventArgs e)
+        static void Poll()
         {
             var now = ConnectionProfiles.ToList();
             lock (Gate)
             {
-                if (now.OrderBy(p => p).SequenceEqual(last.OrderBy(p => p)))
+                if (now.SequenceEqual(last))
                     return;
                 last = now;
             }
             MainThread.BeginInvokeOnMainThread(() => changed?.Invoke(null, new ConnectivityChangedEventArgs(now)));
-        }
-
-        static ConnectionProfile ToProfile(NetworkInterfaceType type)
-        {
-            switch (type)
-            {
-                case NetworkInterfaceType.Wireless80211:
-                    return ConnectionProfile.WiFi;
-                case NetworkInterfaceType.Ethernet:
-                case NetworkInterfaceType.Ethernet3Megabit:
-                case NetworkInterfaceType.FastEthernetT:
-                case NetworkInterfaceType.FastEthernetFx:
-                case NetworkInterfaceType.GigabitEthernet:
-                    return ConnectionProfile.Ethernet;
-                case NetworkInterfaceType.Ppp:
-                case NetworkInterfaceType.Wwanpp:
-                case NetworkInterfaceType.Wwanpp2:
-                    return ConnectionProfile.Cellular;
-                default:
-                    return ConnectionProfile.Unknown;
-            }
         }
     }
 }

@@ -148,8 +148,6 @@ namespace BartenderPrintClient.Models
                             await printJobBuffer.WriteAsync(data, 0, data.Length);
                     }
 
-                    // ToArray copies exactly the written bytes, unlike the GetBuffer calls in the
-                    // router handlers.
                     printerCodeData = printJobBuffer.ToArray();
                 }
             }
@@ -336,7 +334,7 @@ namespace BartenderPrintClient.Models
                         PrintJobId = printJobId.ToString(),
                         PrinterName = printerName,
                         PrintJobName = printJobName,
-                        Bytes = printJobBuffer.GetBuffer(),
+                        Bytes = printJobBuffer.ToArray(),
                         SendNotifyWhenComplete = true,
                         ContextAction = MessageContextAction.PrintFromPrintRouter
                     };
@@ -368,7 +366,7 @@ namespace BartenderPrintClient.Models
                         PrintJobId = printJobId.ToString(),
                         PrinterName = printerName,
                         PrintJobName = printJobName,
-                        Bytes = printJobBuffer.GetBuffer(),
+                        Bytes = printJobBuffer.ToArray(),
                         SendNotifyWhenComplete = false,
                         ContextAction = MessageContextAction.StreamFromPrintRouter
                     };
@@ -404,7 +402,7 @@ namespace BartenderPrintClient.Models
                         PrintJobId = printJobId.ToString(),
                         PrinterName = printerName,
                         PrintJobName = printJobName,
-                        Bytes = printJobBuffer.GetBuffer(),
+                        Bytes = printJobBuffer.ToArray(),
                         SendNotifyWhenComplete = true,
                         ContextAction = MessageContextAction.PrintFromPrintRouter
                     };
@@ -438,7 +436,7 @@ namespace BartenderPrintClient.Models
                         PrintJobId = printJobId.ToString(),
                         PrinterName = printerName,
                         PrintJobName = printJobName,
-                        Bytes = printJobBuffer.GetBuffer(),
+                        Bytes = printJobBuffer.ToArray(),
                         SendNotifyWhenComplete = false,
                         ContextAction = MessageContextAction.StreamFromPrintRouter
                     };
@@ -477,7 +475,7 @@ namespace BartenderPrintClient.Models
                             PrintJobId = printJobId.ToString(),
                             PrinterName = printerName,
                             PrintJobName = printJobName,
-                            Bytes = printJobBuffer.GetBuffer(),
+                            Bytes = printJobBuffer.ToArray(),
                             SendNotifyWhenComplete = false,
                             ContextAction = MessageContextAction.StreamFromPrintRouter
                         };
@@ -511,7 +509,7 @@ namespace BartenderPrintClient.Models
                             PrintJobId = printJobId.ToString(),
                             PrinterName = printerName,
                             PrintJobName = printJobName,
-                            Bytes = printJobBuffer.GetBuffer(),
+                            Bytes = printJobBuffer.ToArray(),
                             SendNotifyWhenComplete = false,
                             ContextAction = MessageContextAction.StreamFromPrintRouter
                         };

@@ -53,8 +53,8 @@ namespace BartenderPrintClient.Models {
             }
         }
         /// <summary>
-        /// Throws if name or url is null. PrintRouterUrl is filled in only when both the trimmed
-        /// name and URL are non-empty.
+        /// Throws if name or url is null. PrintRouterUrl is filled in only when the trimmed URL is
+        /// non-empty.
         /// </summary>
         public PrintRouterDefinition(string name, string url, string printRouterUrl = null, bool editable = false, bool skipNetwork = false, bool printRouterUrlIsRequired = false) {
             char[] spaceCharTrimmers = new char[] { ' ' };
@@ -66,7 +66,7 @@ namespace BartenderPrintClient.Models {
             Editable = editable;
             SkipNetworkValidation = skipNetwork;
 
-            if (!string.IsNullOrEmpty(Name) && !string.IsNullOrEmpty(URL)) {
+            if (!string.IsNullOrEmpty(URL)) {
                 if (string.IsNullOrWhiteSpace(printRouterUrl)) {
                     PrintRouterUrl = printRouterUrlIsRequired ? "" : GetPrintRouterUrl();
                     PrintRouterUrlSetByUser = false;
@@ -102,6 +102,10 @@ namespace BartenderPrintClient.Models {
                 if (firstSlashIndex > 0) {
                     prUrl = prUrl.Substring(0, firstSlashIndex);
                 }
+                int portIndex = prUrl.IndexOf(":", 8, StringComparison.Ordinal);
+                if (portIndex > 0) {
+                    prUrl = prUrl.Substring(0, portIndex);
+                }
 
                 if (isCloud) {
                     prUrl = prUrl + "/printcontroller";
@@ -131,7 +135,7 @@ namespace BartenderPrintClient.Models {
                 errors.Add(PrintRouterValidationError.NameIsRequired);
             } else {
                 PrintRouterDefinition found = Settings.Current.PrintRouterDefinitions
-                        .FirstOrDefault(x => Id != x.Id && Name.Equals(x.Name, StringComparison.InvariantCultureIgnoreCase));
+                        .FirstOrDefault(x => Id != x.Id && Name.Trim().Equals(x.Name, StringComparison.InvariantCultureIgnoreCase));
 
                 if (found != null) {
                     errors.Add(PrintRouterValidationError.NameAlreadyExists);

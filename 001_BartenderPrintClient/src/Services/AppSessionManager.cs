@@ -5,8 +5,9 @@ namespace BartenderPrintClient.Services
 {
     /// <summary>
     /// Inactivity timer of the app session. When it runs out, "AppSessionManagerController" tells
-    /// the bottom menu that the session ended. A printing job ends the session and restarts it
-    /// when done; extending an ended session does nothing.
+    /// the bottom menu that the session ended, and "RemoveCokkies" clears the portal's cookies
+    /// when idling is on. A printing job ends the session and restarts it when done; each chunk
+    /// extends it, which starts it again.
     /// </summary>
     public class AppSessionManager
     {
@@ -15,33 +16,26 @@ namespace BartenderPrintClient.Services
         public static AppSessionManager Instance { get; } = new AppSessionManager();
 
         private readonly Timer _timer = new Timer(SessionMinutes * 60 * 1000) { AutoReset = false };
-        private volatile bool _ended = true;
 
         private AppSessionManager()
         {
-            _timer.Elapsed += (sender, e) =>
-                Device.BeginInvokeOnMainThread(() => MessagingCenter.Send<object>(this, "AppSessionManagerController"));
+            _timer.Elapsed += (sender, e) => Device.BeginInvokeOnMainThread(() =>
+            {
+                MessagingCenter.Send<object>(this, "AppSessionManagerController");
+                MessagingCenter.Send<object>(this, "RemoveCokkies");
+            });
         }
 
         public void StartSession() => RestartSession();
 
-        public void EndSession()
-        {
-            _ended = true;
-            _timer.Stop();
-        }
+        public void EndSession() => _timer.Stop();
 
         public void RestartSession()
         {
-            _ended = false;
             _timer.Stop();
             _timer.Start();
         }
 
-        public void ExtendSession()
-        {
-            if (!_ended)
-                RestartSession();
-        }
+        public void ExtendSession() => RestartSession();
     }
 }

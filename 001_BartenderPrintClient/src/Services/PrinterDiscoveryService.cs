@@ -1,3 +1,4 @@
+using System;
 using System.Timers;
 using BartenderPrintClient.Models;
 
@@ -24,6 +25,10 @@ namespace BartenderPrintClient.Services
                 {
                     if (!await PrintClient.Current.DiscoverPrintersForUpdate())
                         PrintRouterConnection.Current.UpdatePrintRouter();
+                }
+                catch (Exception ex)
+                {
+                    Logger.Error(nameof(PrinterDiscoveryService), "Background discovery failed: " + ex.Message);
                 }
                 finally
                 {

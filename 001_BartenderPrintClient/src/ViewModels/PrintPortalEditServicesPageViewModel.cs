@@ -137,7 +137,6 @@ namespace BartenderPrintClient.ViewModels
 
             if (getServer.Editable)
             {
-                // This value is read but never used.
                 PrintRouterDefinition LastPrintRouterDefinition = HistoryPreferences.Current.GetLastPrintPortal();
                 var result = await Application.Current.MainPage.DisplayAlert(LocalizationResources.Txt_Confirmation,
                     LocalizationResources.Txt_Are_you_sure_you_want_to_delete_this + " " + "\n\n" + getServer.Name , LocalizationResources.Txt_Delete, 
@@ -148,6 +147,10 @@ namespace BartenderPrintClient.ViewModels
 
                     if (deleted)
                     {
+                        if (LastPrintRouterDefinition != null && LastPrintRouterDefinition.Id == getServer.Id)
+                        {
+                            HistoryPreferences.Current.SaveLastPrintPortal(null);
+                        }
                         // Deleting the server in use stops the connection and clears the current
                         // definition, so the app does not keep talking to a removed server.
                         if (PrintRouterConnection.Current.CurrentPrintRouterDefinition != null &&

@@ -14,7 +14,7 @@ namespace BartenderPrintClient.ViewModels
         /// </summary>
         public bool IdlerEnabled
         {
-            get => Preferences.Get("IdlerEnabled", false);
+            get => Preferences.Get("IdlerEnabled", true);
             set
             {
                 Preferences.Set("IdlerEnabled", value);

@@ -98,7 +98,7 @@ namespace BartenderPrintClient.Views
                 DiscoveryStarted();
             });
             
-            MessagingCenter.Unsubscribe<object>(this, "OnPrintEditPageIsClose");
+            MessagingCenter.Unsubscribe<object, bool>(this, "OnPrintEditPageIsClose");
             MessagingCenter.Subscribe<object, bool>(this, "OnPrintEditPageIsClose", (senders, result) =>
             {
                 // The edit callback runs once and is cleared, so a later close message cannot
@@ -108,7 +108,7 @@ namespace BartenderPrintClient.Views
                 MessagingCenter.Send<object>(this, "BackDiscovering");
             });
             
-            MessagingCenter.Unsubscribe<object>(this, "OnPrintAddPageIsClose");
+            MessagingCenter.Unsubscribe<object, bool>(this, "OnPrintAddPageIsClose");
             MessagingCenter.Subscribe<object, bool>(this, "OnPrintAddPageIsClose", (senders, result) =>
             {
                 MessagingCenter.Send<object>(this, "BackDiscovering");

@@ -201,6 +201,7 @@ namespace BartenderPrintClient.Views
             webView.VerticalOptions = LayoutOptions.FillAndExpand;
 
             var url = "https://help.vendor.example/mobile/";
+            _currentURL = url;
             // The new instance has no XAML wiring, so the navigation handlers are attached here.
             webView.Navigated += webView_Navigated;
             webView.Navigating += webView_Navigating;

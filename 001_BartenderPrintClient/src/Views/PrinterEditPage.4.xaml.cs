@@ -23,7 +23,7 @@ namespace BartenderPrintClient.Views
         /// </summary>
         private void SetBindingPage(Printer printer, PrinterConnection printerConnection, bool isIpp)
         {
-            PrinterConnection connection = null;
+            PrinterConnection connection = printerConnection;
 
             if (printerConnection.ConnectionType != ConnectionTypes.Bluetooth)
             {

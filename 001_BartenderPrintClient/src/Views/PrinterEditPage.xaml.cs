@@ -185,10 +185,10 @@ namespace BartenderPrintClient.Views
             scrollView.ScrollToAsync(0, 1, false);
             _printerCarrier = (PrinterCarrier)objParams[0];
             _isSaved = (bool)objParams[1];
-            // The backup dictionary is created only on the first appearance. It is written again
-            // after InitPrinter so that InitialCharge can restore this printer if the page is
-            // rebuilt.
-            if (App.backupSavedPrinter == null)
+            // The backup dictionary is created when it holds no printer yet, so the add page's
+            // values are not restored here. It is written again after InitPrinter so that
+            // InitialCharge can restore this printer if the page is rebuilt.
+            if (App.backupSavedPrinter == null || !App.backupSavedPrinter.ContainsKey("printerCarrier"))
             {
                 App.backupSavedPrinter = new Dictionary<string, object>();
                 if (_printerCarrier != null)
@@ -315,7 +315,7 @@ namespace BartenderPrintClient.Views
                 // A missing carrier or printer shows the address block. Note that the printer's
                 // properties are read later in this method without a null check; an exception
                 // there is only logged by the catch below.
-                if (_printerCarrier == null || _printerCarrier.Printer == null || _printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Network)
+                if (_printerCarrier == null || _printerCarrier.Printer == null || _printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Bluetooth)
                 {
                     SetIpPortStackVisible(true);
                 }
@@ -431,7 +431,7 @@ namespace BartenderPrintClient.Views
 
                 // This overrides the visibility chosen by SetIpPortStackVisible, but leaves the
                 // grid layout it built unchanged.
-                ipPortStack.IsVisible = printer.Connection.ConnectionType != ConnectionTypes.Network;
+                ipPortStack.IsVisible = printer.Connection.ConnectionType != ConnectionTypes.Bluetooth;
                 var hasPrinterDetails = BluetoothPrinters.Current.HasPrinterDetails(_printerCarrier);
 
                 if (hasPrinterDetails)
@@ -483,14 +483,13 @@ namespace BartenderPrintClient.Views
         }
 
         /// <summary>
-        /// Despite the name, this only acts on printers whose connection type is not Network. It
-        /// fills in the address, the port (empty when the port is 0 or less), and the manufacturer
-        /// and model.
+        /// Acts on network and IPP printers, not Bluetooth ones. It fills in the address, the port
+        /// (empty when the port is 0 or less), and the manufacturer and model.
         /// </summary>
         private void NetworkPrinter()
         {
             var printer = _printerCarrier.Printer;
-            if (printer.Connection.ConnectionType != ConnectionTypes.Network)
+            if (printer.Connection.ConnectionType != ConnectionTypes.Bluetooth)
             {
                 RestoreHostname(printer.Connection.Address);
                 RestorePort(printer.Connection.PortNumberOrDefault > 0

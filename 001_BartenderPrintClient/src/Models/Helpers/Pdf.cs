@@ -154,7 +154,7 @@ namespace BartenderPrintClient.Models.Helpers
 
                 try
                 {
-                    result.Add(BitmapToImage(bitmap, SKEncodedImageFormat.Png, 100));
+                    result.Add(BitmapToImage(bitmap, format, quality));
                     // Remove from memory
                     bitmap.Dispose();
                 }

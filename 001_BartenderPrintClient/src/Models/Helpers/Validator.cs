@@ -122,8 +122,9 @@ namespace BartenderPrintClient.Models.Helpers
                     // Non-success status codes arrive here as a WebException, not as a returned
                     // response.
                     var response = request.GetResponse() as HttpWebResponse;
+                    bool isExpected = response.StatusCode == expectedStatusCode;
                     response.Close();
-                    return response.StatusCode == expectedStatusCode;
+                    return isExpected;
                 }
                 catch (WebException e)
                 {

@@ -51,9 +51,10 @@ namespace BartenderPrintClient.Models.Printers
 
                     // Read so that a manual cancel can be checked between pages.
                     var printJob = PrintQueue.Current.GetCurrentPrintJob();
-                    result.Status = PrintJobStatus.Success;
+                    result.Status = PrintJobStatus.UnableToConnect;
                     UnknownPrinters.Current.GetConnection(printerCarrier, (connection) =>
                     {
+                        result.Status = PrintJobStatus.Success;
                         try
                         {
                             foreach (var bmpData in bitmaps)

@@ -1,11 +1,14 @@
+using System.Threading.Tasks;
 using System.Timers;
 using BartenderPrintClient.Models;
+using Xamarin.Essentials;
 
 namespace BartenderPrintClient.Services.Managers
 {
     /// <summary>
-    /// Watches the hub connection while it runs: every 30 seconds it sends the health ping, or
-    /// restarts the connection when it dropped or the network changed.
+    /// Watches the hub connection while it runs: every 30 seconds, and at once when the network
+    /// changes, it sends the health ping, or restarts the connection when it dropped or the
+    /// network changed.
     /// </summary>
     public class PrintRouterConnectionService
     {
@@ -34,12 +37,20 @@ namespace BartenderPrintClient.Services.Managers
         {
             _running = true;
             _timer.Start();
+            Connectivity.ConnectivityChanged -= Connectivity_ConnectivityChanged;
+            Connectivity.ConnectivityChanged += Connectivity_ConnectivityChanged;
         }
 
         public void Stop()
         {
             _running = false;
             _timer.Stop();
+            Connectivity.ConnectivityChanged -= Connectivity_ConnectivityChanged;
+        }
+
+        private void Connectivity_ConnectivityChanged(object sender, ConnectivityChangedEventArgs e)
+        {
+            Task.Run(() => PrintRouterConnection.Current.ReconnectDisconnectedHubConnections());
         }
     }
 }

@@ -78,6 +78,7 @@ namespace BartenderPrintClient.Droid
             }
             MainActivity.Current = this;
             var currentCulture = GetCurrentCultureInfo().ToString();
+            Android.Util.Log.Info("AndroidProfiler", "Culture: " + currentCulture);
             LoadApplication(new App(currentCulture));
 
             // Prevent the mDNS service discoverer from missing packets
@@ -210,7 +211,7 @@ namespace BartenderPrintClient.Droid
             // Removes subscriptions held by the view models and pages so their handlers do not
             // outlive the activity.
             Xamarin.Forms.MessagingCenter.Unsubscribe<object, bool>(CustomBottomMenuViewModel.Instance, "EnableWebViewTab");
-            Xamarin.Forms.MessagingCenter.Unsubscribe<object>(CustomBottomMenuViewModel.Instance, "OnCheckVersionFinish");
+            Xamarin.Forms.MessagingCenter.Unsubscribe<object, bool>(CustomBottomMenuViewModel.Instance, "OnCheckVersionFinish");
             Xamarin.Forms.MessagingCenter.Unsubscribe<object, object>(CustomBottomMenuViewModel.Instance, "OnScreenChanged");
             Xamarin.Forms.MessagingCenter.Unsubscribe<object, object>(CustomBottomMenuViewModel.Instance, "OnDisappearing");
             Xamarin.Forms.MessagingCenter.Unsubscribe<object>(CustomBottomMenuViewModel.Instance, "OpenEditPrintPortalServices");
@@ -230,6 +231,7 @@ namespace BartenderPrintClient.Droid
             Xamarin.Forms.MessagingCenter.Unsubscribe<object>(Views.CustomBottomMenuPage.Instance, "RefreshWebViewPage");
             Xamarin.Forms.MessagingCenter.Unsubscribe<object>(Views.CustomBottomMenuPage.Instance, "BackWebViewPage");
             Xamarin.Forms.MessagingCenter.Unsubscribe<object>(Views.CustomBottomMenuPage.Instance, "BackAndEnableWebView");
+            Xamarin.Forms.MessagingCenter.Unsubscribe<object>(Views.CustomBottomMenuPage.Instance, "RemoveCokkies");
             Xamarin.Forms.MessagingCenter.Unsubscribe<object>(Views.About.Instance, "OnAppearingAboutPage");
             Xamarin.Forms.MessagingCenter.Unsubscribe<object, object[]>(Views.PrinterEditPage.Instance, "OnAppearingOpenPrinterEditPage");
             Xamarin.Forms.MessagingCenter.Unsubscribe<object>(Views.AddPrintNetworkPage.Instance, "OnAppearingOpenPrinterAddPage");

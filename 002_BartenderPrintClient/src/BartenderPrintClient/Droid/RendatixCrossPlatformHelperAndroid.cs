@@ -175,11 +175,11 @@ namespace BartenderPrintClient.Droid
                 return actionResult;
             }
 
-            Com.Rendatix.Ptouch.Sdk.Printer printer = new Com.Rendatix.Ptouch.Sdk.Printer();
-            PrinterInfo sdkPrinterInfo = printer.PrinterInfo;
-
             try
             {
+                Com.Rendatix.Ptouch.Sdk.Printer printer = new Com.Rendatix.Ptouch.Sdk.Printer();
+                PrinterInfo sdkPrinterInfo = printer.PrinterInfo;
+
                 Android.Util.Log.Info(Tag, $"Prepare printer model name to SDK format (enum)");
                 string modelName = printerDetails.ModelName.Replace("-", "_").Replace("Rendatix ", "");
                 Android.Util.Log.Info(Tag, $"Model name = {modelName}");
@@ -274,11 +274,11 @@ namespace BartenderPrintClient.Droid
                 return actionResult;
             }
 
-            Com.Rendatix.Ptouch.Sdk.Printer printer = new Com.Rendatix.Ptouch.Sdk.Printer();
-            PrinterInfo sdkPrinterInfo = printer.PrinterInfo;
-
             try
             {
+                Com.Rendatix.Ptouch.Sdk.Printer printer = new Com.Rendatix.Ptouch.Sdk.Printer();
+                PrinterInfo sdkPrinterInfo = printer.PrinterInfo;
+
                 Android.Util.Log.Info(Tag, $"Prepare printer model name to SDK format (enum)");
                 string modelName = printerDetails.ModelName.Replace("-", "_").Replace("Rendatix ", "");
                 Android.Util.Log.Info(Tag, $"Model name = {modelName}");
