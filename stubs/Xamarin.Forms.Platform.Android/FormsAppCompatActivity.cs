@@ -43,7 +43,8 @@ namespace Xamarin.Forms.Platform.Android
             AttachTree(page);
             var screen = Device.Info.ScaledScreenSize;
             page.Layout(new Rectangle(0, 0, screen.Width, screen.Height));
-            page.SendAppearing();
+            // The page appears once it is on screen, after the activity's OnCreate, as on a device.
+            new global::Android.OS.Handler(global::Android.OS.Looper.MainLooper).Post(page.SendAppearing);
         }
 
         // Each element gets the platform; those with an exported renderer get one, created as Android does.

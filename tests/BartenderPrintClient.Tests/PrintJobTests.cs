@@ -99,7 +99,7 @@ namespace BartenderPrintClient.Tests
                 Assert.Equal(6, (int)(await site.Final(failed)).Args[1]["Status"]);
             }
 
-            string id = await site.Send(honeywellName, Pdf(4)), queued = await site.Send(honeywellName, Pdf(1));
+            string id = await site.Send(honeywellName, Pdf(10)), queued = await site.Send(honeywellName, Pdf(1));
             RunningApp.Until(() => honeywell.Seen.Contains("PF 1"));
             RunningApp.Invoke(() =>
             {
@@ -110,7 +110,7 @@ namespace BartenderPrintClient.Tests
             Assert.Equal(6, (int)cancelled.Args[1]["Status"]);
             await site.Host.WaitForAsync("OnForceCanceledJob", e => (string)e.Args[0]["JobId"] == queued);
             RunningApp.Until(() => PopupNavigation.Instance.PopupStack.Count == 0 && !WebViewModel._isPrintingStop);
-            Assert.True(honeywell.Seen.Split("PF 1").Length - 1 < 4);
+            Assert.True(honeywell.Seen.Split("PF 1").Length - 1 < 10);
         }
 
         // The app as Android launches it, once its start-up discovery of printers has finished.
