@@ -6,8 +6,7 @@ using Xamarin.Forms;
 namespace BartenderPrintClient
 {
     /// <summary>
-    /// The one way between screens of the bottom menu page. Pages and view models follow it
-    /// through the messages it sends; they are sent on the main thread.
+    /// Moves between the bottom menu's screens through messages sent on the main thread.
     /// </summary>
     public class ScreenController
     {
@@ -19,8 +18,7 @@ namespace BartenderPrintClient
         public Screens CurrentScreen { get; private set; } = Screens.Sites;
 
         /// <summary>
-        /// "OnDisappearing" goes out while CurrentScreen is still the old screen, "OnScreenChanged"
-        /// once it is the new one; each in both argument forms that are subscribed.
+        /// "OnDisappearing" goes out before CurrentScreen changes, "OnScreenChanged" after.
         /// </summary>
         public void NavigateTo(Screens screen, object param = null)
         {

@@ -11,8 +11,7 @@ namespace BartenderPrintClient
     public static class ViewHelper
     {
         /// <summary>
-        /// True when the device has internet access. With displayErrors the no-connection dialog
-        /// is shown, and the check repeats for as long as the user answers "try again".
+        /// True with internet access; with displayErrors the dialog repeats the check on "try again".
         /// </summary>
         public static async Task<bool> CheckConnection(bool displayErrors = true)
         {
@@ -36,8 +35,7 @@ namespace BartenderPrintClient
         }
 
         /// <summary>
-        /// Shown through the platform's alert service; true when the accept button was chosen.
-        /// Cancelling the token closes the dialog.
+        /// True when the accept button was chosen; cancelling the token closes the dialog.
         /// </summary>
         public static Task<bool> AlertMessage(string title, string message, string accept = null, string cancel = null,
             CancellationToken token = default)

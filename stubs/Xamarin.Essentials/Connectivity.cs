@@ -10,9 +10,9 @@ using System.Threading;
 
 namespace Xamarin.Essentials
 {
-    public enum ConnectionProfile { Unknown, Cellular, Ethernet, WiFi }
+    public enum ConnectionProfile { Cellular, WiFi }
 
-    public enum NetworkAccess { Unknown, None, Local, ConstrainedInternet, Internet }
+    public enum NetworkAccess { None, Internet }
 
     public class ConnectivityChangedEventArgs : EventArgs
     {

@@ -4,10 +4,7 @@ using Xamarin.Forms;
 namespace BartenderPrintClient.Services
 {
     /// <summary>
-    /// Inactivity timer of the app session. When it runs out, "AppSessionManagerController" tells
-    /// the bottom menu that the session ended, and "RemoveCokkies" clears the portal's cookies
-    /// when idling is on. A printing job ends the session and restarts it when done; each chunk
-    /// extends it, which starts it again.
+    /// Inactivity timer of the app session; when it runs out, the session-end messages are sent.
     /// </summary>
     public class AppSessionManager
     {

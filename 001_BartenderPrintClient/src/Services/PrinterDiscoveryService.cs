@@ -5,9 +5,7 @@ using BartenderPrintClient.Models;
 namespace BartenderPrintClient.Services
 {
     /// <summary>
-    /// Background discovery: every minute the printers are discovered again and, when the list
-    /// changed, the router is told. It is paused while a manual discovery runs (Stop/Start) and
-    /// while the discovery screen is shown (Enable).
+    /// Background discovery every minute; the router is told when the printer list changed.
     /// </summary>
     public class PrinterDiscoveryService
     {

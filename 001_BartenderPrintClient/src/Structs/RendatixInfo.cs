@@ -1,8 +1,7 @@
 namespace BartenderPrintClient.Structs
 {
     /// <summary>
-    /// Model name, resolution and loaded media of a Rendatix printer. A struct, so a caller that
-    /// fills in the media changes its own copy and not the shared model table.
+    /// Model name, resolution and media of a Rendatix printer; a struct, so callers fill in their own copy.
     /// </summary>
     public struct RendatixInfo
     {

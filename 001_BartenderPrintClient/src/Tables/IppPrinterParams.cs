@@ -3,8 +3,7 @@ using System.Collections.Generic;
 namespace BartenderPrintClient.Tables
 {
     /// <summary>
-    /// The IPP printer attributes that the app reads: media sources, default resolution [x, y]
-    /// (null when not reported) and colour support.
+    /// The IPP printer attributes the app reads; Resolution is [x, y], null when not reported.
     /// </summary>
     public class IppPrinterParams
     {

@@ -5,8 +5,7 @@ using Xamarin.Forms;
 namespace BartenderPrintClient.UI
 {
     /// <summary>
-    /// Web view driven by its platform renderer: the renderer loads Uri when it takes the view and
-    /// sets itself as Renderer, through which StopLoading and OpenUrl reach it.
+    /// Web view whose platform renderer loads Uri and serves StopLoading and OpenUrl.
     /// </summary>
     public class HybridWebView : WebView
     {

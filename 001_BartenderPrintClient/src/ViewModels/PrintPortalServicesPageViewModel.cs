@@ -10,13 +10,10 @@ using Xamarin.Forms;
 namespace BartenderPrintClient.ViewModels
 {
     /// <summary>
-    /// View model for the site list: tapping a site opens it in the web view, which connects to
-    /// its router once the page has loaded.
+    /// View model for the site list; a tapped site opens in the web view.
     /// </summary>
     public class PrintPortalServicesPageViewModel : BaseViewModel
     {
-        private INavigation _navigation { get; set; }
-
         private ObservableCollection<PrintRouterDefinition> _portalPrintServers = new ObservableCollection<PrintRouterDefinition>();
         public ObservableCollection<PrintRouterDefinition> PortalPrintServers
         {
@@ -52,7 +49,6 @@ namespace BartenderPrintClient.ViewModels
 
         public PrintPortalServicesPageViewModel(INavigation navigation)
         {
-            _navigation = navigation;
             GoToWebView = new Command<string>(GoToWebViewExecute);
             AddNewPortalCommand = new Command(() => MessagingCenter.Send<Object>(this, "OpenNewPrintPortalServices"));
             GoToPrintPortalEditPageCommand = new Command(() => MessagingCenter.Send<Object>(this, "OpenEditPrintPortalServices"));
@@ -66,8 +62,7 @@ namespace BartenderPrintClient.ViewModels
         }
 
         /// <summary>
-        /// Makes the tapped site the current one and remembers it. The web tab is disabled first so
-        /// that showing the web view rebuilds it on this site's address.
+        /// Makes the tapped site current; disabling the web tab first rebuilds it on the site's address.
         /// </summary>
         private void GoToWebViewExecute(string url)
         {

@@ -99,7 +99,7 @@ namespace BartenderPrintClient.Views
                 validate = false;
             }
 
-            // The address flag is checked only for network printers. A local printer can keep an
+            // The address flag is checked only for network printers. A Bluetooth printer can keep an
             // old address error without failing the save.
             if (_printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Bluetooth) //Validation for network printers
             {

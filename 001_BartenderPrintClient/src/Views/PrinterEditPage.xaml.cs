@@ -628,8 +628,7 @@ namespace BartenderPrintClient.Views
         }
 
         /// <summary>
-        /// The edited carrier becomes the page's carrier and is saved through SetBindingPage,
-        /// which also closes the page.
+        /// Makes the edited carrier the page's own and saves it through SetBindingPage.
         /// </summary>
         private void SavePrinter(object sender, EventArgs e, PrinterCarrier carrier)
         {

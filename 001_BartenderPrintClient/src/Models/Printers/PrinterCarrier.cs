@@ -203,8 +203,7 @@ namespace BartenderPrintClient.Models.Printers
         public bool IsShared => IsReadyToUse;
 
         /// <summary>
-        /// The saved fields other than Printer, as JSON; SetRemainderFromJson puts them on another
-        /// carrier and ignores an empty string.
+        /// The saved fields other than Printer, as JSON for SetRemainderFromJson.
         /// </summary>
         public string GetRemainderJson()
         {

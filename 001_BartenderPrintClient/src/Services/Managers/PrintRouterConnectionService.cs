@@ -6,9 +6,7 @@ using Xamarin.Essentials;
 namespace BartenderPrintClient.Services.Managers
 {
     /// <summary>
-    /// Watches the hub connection while it runs: every 30 seconds, and at once when the network
-    /// changes, it sends the health ping, or restarts the connection when it dropped or the
-    /// network changed.
+    /// Checks the hub connection every 30 seconds and when the network changes.
     /// </summary>
     public class PrintRouterConnectionService
     {

@@ -9,8 +9,7 @@ using Xamarin.Forms.Platform.Android;
 namespace BartenderPrintClient.Droid
 {
     /// <summary>
-    /// The platform web view of HybridWebView: the page reaches the app through JsBridge, and
-    /// the shared code stops and opens pages through ICustomWebViewRenderer.
+    /// Renderer of HybridWebView: JsBridge for page scripts, ICustomWebViewRenderer for the shared code.
     /// </summary>
     public class HybridWebViewRenderer : WebViewRenderer, ICustomWebViewRenderer
     {

@@ -8,8 +8,7 @@ using Application = Android.App.Application;
 namespace BartenderPrintClient.Droid
 {
     /// <summary>
-    /// Follows the soft keyboard through the activity window's layout passes, which run whenever
-    /// the keyboard opens or closes.
+    /// Follows the soft keyboard through the window's layout passes.
     /// </summary>
     public class KeyboardHelper : IKeyboardHelper
     {

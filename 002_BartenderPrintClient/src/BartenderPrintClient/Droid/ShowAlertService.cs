@@ -7,8 +7,7 @@ using BartenderPrintClient.Services;
 namespace BartenderPrintClient.Droid
 {
     /// <summary>
-    /// An Android alert dialog; a button whose text is null is not shown. OK answers true; Cancel,
-    /// Back or a cancelled token (which closes the dialog) answer false.
+    /// Android alert dialog; a null button text hides that button, and only OK answers true.
     /// </summary>
     public class ShowAlertService : IShowAlertService
     {

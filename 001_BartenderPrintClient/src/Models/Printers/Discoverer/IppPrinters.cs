@@ -9,8 +9,7 @@ namespace BartenderPrintClient.Models.Printers.Discoverer
         public static readonly IppPrinters Current = new IppPrinters();
 
         /// <summary>
-        /// Probes the IPP printer at a hand-entered address for its attributes; null when it does
-        /// not answer with its formats.
+        /// Probes the IPP printer at a hand-entered address; null when it does not answer with its formats.
         /// </summary>
         public Task<PrinterCarrier> SearchManualPrinterDetailsAsync(string address, int port)
         {

@@ -12,8 +12,7 @@ using Application = Android.App.Application;
 namespace BartenderPrintClient.Droid.Utils
 {
     /// <summary>
-    /// DNS-SD printer discovery through Android's NsdManager: IPP, raw socket (9100) and LPR (515)
-    /// services.
+    /// DNS-SD printer discovery through NsdManager: IPP, raw socket (9100) and LPR (515).
     /// </summary>
     public static class BonjourPrinters
     {
@@ -23,8 +22,7 @@ namespace BartenderPrintClient.Droid.Utils
         private const int BrowseMilliseconds = 3000;
 
         /// <summary>
-        /// Browses every service type for a fixed time, then resolves the services found one at a
-        /// time, as NsdManager allows a single resolve at once.
+        /// Browses for a fixed time, then resolves the services found one at a time, as NsdManager requires.
         /// </summary>
         public static async Task<List<DiscoveredPrinter>> Discover()
         {

@@ -8,8 +8,7 @@ using DiscoveredPrinter = BartenderPrintClient.Models.Printers.Helpers.Discovere
 namespace BartenderPrintClient.Droid.Utils
 {
     /// <summary>
-    /// Collects the printers that Zebra's network discovery reports, as the app's own
-    /// DiscoveredPrinter. DiscoveryComplete turns true when discovery ends, also on error.
+    /// Collects the printers Zebra's network discovery reports; DiscoveryComplete once it ends.
     /// </summary>
     public class NetworkDiscoveryHandler : DiscoveryHandler
     {

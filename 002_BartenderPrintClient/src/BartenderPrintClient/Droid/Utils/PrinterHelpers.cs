@@ -11,8 +11,7 @@ namespace BartenderPrintClient.Droid.Utils
         public static PrinterHelpers Current { get; } = new PrinterHelpers();
 
         /// <summary>
-        /// The devices already paired with this phone; a device with no name is listed under its
-        /// address.
+        /// The paired Bluetooth devices; a device with no name is listed under its address.
         /// </summary>
         public IEnumerable<DiscoveredPrinter> GetPairedPrinters()
         {
