@@ -1,7 +1,5 @@
-// Stands in for Plugin.LatestVersionStore (the app store's version of the app). The store's version is the
-// environment variable BPC_STORE_VERSION (e.g. "9.9.9"); unset, the store has the installed version, so no update;
-// "unreachable" makes the lookup fail as it does when the store can't be reached.
-// Opening the store is the host's: nothing opens.
+// Stands in for Plugin.LatestVersionStore: the store's version is BPC_STORE_VERSION (unset: the installed one, no update;
+// "unreachable": the lookup fails). Opening the store is the host's: nothing opens.
 using System;
 using System.Net.Http;
 using System.Threading.Tasks;

@@ -8,10 +8,8 @@ public class PrintHub(RouterHost host) : Hub
 {
     public override async Task OnConnectedAsync()
     {
-        var request = Context.GetHttpContext()?.Request;
-        string auth = request?.Headers.Authorization.ToString() ?? "";
-        host.Token = auth.StartsWith("Bearer ") ? auth[7..] : request?.Query["access_token"].ToString();
-        host.Add("Connected", Context.ConnectionId, host.Token);
+        string auth = Context.GetHttpContext()?.Request.Headers.Authorization.ToString() ?? "";
+        host.Add("Connected", Context.ConnectionId, auth.StartsWith("Bearer ") ? auth[7..] : null);
         if (host.Controller) await Clients.Caller.SendAsync("InitializeFromPrintController", 1);
         else await Clients.Caller.SendAsync("InitializeClientConnection", 2);
     }

@@ -25,7 +25,6 @@ public sealed class RouterHost : IAsyncDisposable
     public string? Stream { get; private set; }
     public string? JobPrinter { get; private set; }
     public string? JobFile { get; private set; }
-    public string? Token { get; internal set; }
     public ConcurrentQueue<RouterEvent> Events { get; } = new();
     public ConcurrentDictionary<string, string> Printers { get; } = new(StringComparer.OrdinalIgnoreCase);
     internal ConcurrentDictionary<Guid, string> Jobs { get; } = new();
@@ -123,7 +122,7 @@ public sealed class RouterHost : IAsyncDisposable
         if (!method.StartsWith("Update")) Printers.Clear();
         foreach (var p in printers)
         {
-            string name = (string?)(p["PrinterName"] ?? p.SelectToken("Printer.Name") ?? p["Name"]) ?? "?";
+            string name = (string?)(p["PrinterName"] ?? p.SelectToken("Printer.Name")) ?? "?";
             Printers[name] = p.ToString(Formatting.None);
             Console.WriteLine($"  printer '{name}' {p["ModelName"] ?? p.SelectToken("Printer.ModelName")} {p["UpdateStatus"]}");
         }
@@ -136,9 +135,9 @@ public sealed class RouterHost : IAsyncDisposable
         Console.WriteLine($"{method}: {string.Join(" | ", e.Args.Select(a => a is JValue v ? v.Value?.ToString() : a.ToString(Formatting.None)))}");
     }
 
-    public async Task<RouterEvent> WaitForAsync(string method, Func<RouterEvent, bool>? match = null, int timeoutSeconds = 30)
+    public async Task<RouterEvent> WaitForAsync(string method, Func<RouterEvent, bool>? match = null)
     {
-        for (var end = DateTime.UtcNow.AddSeconds(timeoutSeconds); ; await Task.Delay(50))
+        for (var end = DateTime.UtcNow.AddSeconds(30); ; await Task.Delay(50))
         {
             var e = Events.FirstOrDefault(x => x.Method == method && (match == null || match(x)));
             if (e != null) return e;

@@ -16,15 +16,14 @@ namespace SharpIpp
     {
         private readonly HttpClient _http = new HttpClient();
 
-        public Task<GetPrinterAttributesResponse> GetPrinterAttributesAsync(GetPrinterAttributesRequest request, CancellationToken cancellationToken = default)
+        public Task<GetPrinterAttributesResponse> GetPrinterAttributesAsync(GetPrinterAttributesRequest request, CancellationToken cancellationToken)
             => SendAsync<GetPrinterAttributesResponse>(0x000B, request, w => { }, null, cancellationToken);
 
-        public Task<PrintJobResponse> PrintJobAsync(PrintJobRequest request, CancellationToken cancellationToken = default)
+        public Task<PrintJobResponse> PrintJobAsync(PrintJobRequest request, CancellationToken cancellationToken)
             => SendAsync<PrintJobResponse>(0x0002, request, w =>
             {
-                var doc = request.DocumentAttributes;
-                if (doc?.DocumentName != null) WriteAttribute(w, Tag.NameWithoutLanguage, "document-name", doc.DocumentName);
-                if (doc?.DocumentFormat != null) WriteAttribute(w, Tag.MimeMediaType, "document-format", doc.DocumentFormat);
+                WriteAttribute(w, Tag.NameWithoutLanguage, "document-name", request.DocumentAttributes.DocumentName);
+                WriteAttribute(w, Tag.MimeMediaType, "document-format", request.DocumentAttributes.DocumentFormat);
                 if (request.AdditionalJobAttributes == null) return;
                 w.Write((byte)Tag.JobAttributes);
                 foreach (var a in request.AdditionalJobAttributes) WriteAttribute(w, a.Tag, a.Name, a.Value);
@@ -107,9 +106,7 @@ namespace SharpIpp
 
         private static void WriteAttribute(BinaryWriter w, Tag tag, string name, object value)
         {
-            var bytes = value is int i ? new[] { (byte)(i >> 24), (byte)(i >> 16), (byte)(i >> 8), (byte)i }
-                : value is bool b ? new[] { (byte)(b ? 1 : 0) }
-                : Encoding.UTF8.GetBytes((string)value);
+            var bytes = Encoding.UTF8.GetBytes((string)value);
             var n = Encoding.UTF8.GetBytes(name);
             w.Write((byte)tag);
             WriteInt16(w, (short)n.Length);

@@ -23,7 +23,7 @@ namespace Xamarin.Essentials
         }
     }
 
-    public enum PermissionStatus { Unknown, Denied, Granted }
+    public enum PermissionStatus { Denied, Granted }
 
     public static class Permissions
     {
@@ -37,7 +37,7 @@ namespace Xamarin.Essentials
         public static Task<PermissionStatus> RequestAsync<T>() where T : BasePermission, new() => Task.FromResult(PermissionStatus.Granted);
     }
 
-    public enum DisplayOrientation { Unknown, Portrait, Landscape }
+    public enum DisplayOrientation { Portrait, Landscape }
 
     public readonly struct DisplayInfo
     {

@@ -1,7 +1,5 @@
-// Stands in for Xamarin.Essentials' Connectivity on a phone: the machine's non-loopback interfaces that are up are the
-// phone's Wi-Fi. The device part: the environment variable BPC_NETWORK=none takes the network away (no profiles,
-// NetworkAccess.None), unset brings it back; while the app listens, a poll (every 500 ms) raises ConnectivityChanged
-// on the main thread when the profiles change, as the platform does.
+// Stands in for Xamarin.Essentials' Connectivity on a phone: the machine's non-loopback interfaces that are up are its Wi-Fi;
+// BPC_NETWORK=none takes the network away. While the app listens, a 500 ms poll raises ConnectivityChanged on a change.
 using System;
 using System.Collections.Generic;
 using System.Linq;

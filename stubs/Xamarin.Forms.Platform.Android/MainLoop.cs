@@ -74,10 +74,10 @@ namespace Xamarin.Forms.Platform.Android
             return result;
         }
 
-        // Waits until the main thread has run what is queued now, and what that queues in turn, `rounds` deep (timers not due yet stay queued).
-        public static void Drain(int rounds = 3)
+        // Waits until the main thread has run what is queued now, and what that queues in turn, 3 deep (timers not due yet stay queued).
+        public static void Drain()
         {
-            for (int i = 0; i < rounds; i++)
+            for (int i = 0; i < 3; i++)
                 Invoke(() => { });
         }
 

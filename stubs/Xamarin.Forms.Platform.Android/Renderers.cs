@@ -1,6 +1,5 @@
-// Stands in for Xamarin.Forms' Android renderers (ExportRenderer, VisualElementRenderer, ViewRenderer, WebViewRenderer). The web view fetches pages over HTTP and runs no JavaScript.
+// Stands in for Xamarin.Forms' Android renderers (ExportRenderer, ViewRenderer, WebViewRenderer). The web view fetches pages over HTTP and runs no JavaScript.
 using System;
-using System.ComponentModel;
 using System.Net.Http;
 using System.Threading.Tasks;
 using Android.Content;
@@ -23,7 +22,6 @@ namespace Xamarin.Forms.Platform.Android
 {
     interface IVisualElementRenderer
     {
-        VisualElement Element { get; }
         void SetElement(VisualElement element);
     }
 
@@ -39,44 +37,25 @@ namespace Xamarin.Forms.Platform.Android
         public TElement NewElement { get; }
     }
 
-    public abstract class VisualElementRenderer<TElement> : AView, IVisualElementRenderer where TElement : VisualElement
-    {
-        protected VisualElementRenderer(Context context) : base(context) { }
-
-        public TElement Element { get; private set; }
-
-        VisualElement IVisualElementRenderer.Element => Element;
-
-        void IVisualElementRenderer.SetElement(VisualElement element) => SetElement((TElement)element);
-
-        public void SetElement(TElement element)
-        {
-            var old = Element;
-            if (old != null)
-                old.PropertyChanged -= OnElementPropertyChanged;
-            Element = element;
-            if (element != null)
-                element.PropertyChanged += OnElementPropertyChanged;
-            OnElementChanged(new ElementChangedEventArgs<TElement>(old, element));
-        }
-
-        protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
-
-        protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
-    }
-
-    public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : AView
+    public abstract class ViewRenderer<TView, TNativeView> : AView, IVisualElementRenderer where TView : View where TNativeView : AView
     {
         protected ViewRenderer(Context context) : base(context) { }
 
-        public TNativeView Control { get; private set; }
+        public TView Element { get; private set; }
 
-        protected virtual TNativeView CreateNativeControl() => null;
+        public TNativeView Control { get; protected set; }
 
-        protected void SetNativeControl(TNativeView control) => Control = control;
+        void IVisualElementRenderer.SetElement(VisualElement element)
+        {
+            var old = Element;
+            Element = (TView)element;
+            OnElementChanged(new ElementChangedEventArgs<TView>(old, Element));
+        }
+
+        protected virtual void OnElementChanged(ElementChangedEventArgs<TView> e) { }
     }
 
-    public class WebViewRenderer : ViewRenderer<WebView, AWebView>, IWebViewDelegate
+    public class WebViewRenderer : ViewRenderer<WebView, AWebView>
     {
         internal WebNavigationEvent nextEvent = WebNavigationEvent.NewPage;
 
@@ -84,47 +63,18 @@ namespace Xamarin.Forms.Platform.Android
 
         internal IWebViewController ElementController => Element;
 
-        protected override AWebView CreateNativeControl() => new AWebView(Context);
-
         protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
         {
             base.OnElementChanged(e);
-            if (e.OldElement is WebView old)
-            {
-                old.EvalRequested -= OnEvalRequested;
-                old.EvaluateJavaScriptRequested -= OnEvaluateJavaScriptRequested;
-                old.GoBackRequested -= OnGoBackRequested;
-                old.ReloadRequested -= OnReloadRequested;
-            }
             if (e.NewElement is WebView element)
             {
-                if (Control == null)
-                {
-                    SetNativeControl(CreateNativeControl());
-                    Control.Settings.JavaScriptEnabled = true;
-                    Control.SetWebViewClient(new FormsWebViewClient(this));
-                }
-                element.EvalRequested += OnEvalRequested;
+                Control = new AWebView(Context);
+                Control.Settings.JavaScriptEnabled = true;
+                Control.SetWebViewClient(new FormsWebViewClient(this));
                 element.EvaluateJavaScriptRequested += OnEvaluateJavaScriptRequested;
                 element.GoBackRequested += OnGoBackRequested;
-                element.ReloadRequested += OnReloadRequested;
-                element.Source?.Load(this);
             }
         }
-
-        protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
-        {
-            base.OnElementPropertyChanged(sender, e);
-            if (e.PropertyName == WebView.SourceProperty.PropertyName)
-                Element.Source?.Load(this);
-        }
-
-        public void LoadUrl(string url) => Control.LoadUrl(url);
-
-        // No page is drawn here, so there is nothing to do with HTML given inline.
-        public void LoadHtml(string html, string baseUrl) { }
-
-        void OnEvalRequested(object sender, Internals.EvalRequested e) => Control.EvaluateJavascript(e.Script, null);
 
         Task<string> OnEvaluateJavaScriptRequested(string script)
         {
@@ -136,12 +86,6 @@ namespace Xamarin.Forms.Platform.Android
         {
             nextEvent = WebNavigationEvent.Back;
             Control.GoBack();
-        }
-
-        void OnReloadRequested(object sender, EventArgs e)
-        {
-            nextEvent = WebNavigationEvent.Refresh;
-            Control.Reload();
         }
     }
 

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using SkiaSharp;
 using Zebra.Sdk.Comm;
 using Zebra.Sdk.Graphics.Shared;
 
@@ -46,13 +45,12 @@ namespace Zebra.Sdk.Printer
             return new PrinterStatus { isReadyToPrint = first[1] == "0" && first[2] == "0" && second[2] == "0" && second[3] == "0" };
         }
 
-        // Sends the image as a ZPL ^GF field (ASCII hex, 1 = black dot) at x,y scaled to width x height.
+        // Sends the image, at its own size, as a ZPL ^GF field (ASCII hex, 1 = black dot) at x,y in a format of its own.
         public void PrintImage(ZebraImage image, int x, int y, int width, int height, bool insideFormat)
         {
-            var bitmap = image.Width == width && image.Height == height ? image.Bitmap : image.Bitmap.Resize(new SKImageInfo(width, height), SKFilterQuality.High);
             var rowBytes = (width + 7) / 8;
             var hex = new StringBuilder(rowBytes * height * 2);
-            var pixels = bitmap.Pixels;
+            var pixels = image.Bitmap.Pixels;
             for (var row = 0; row < height; row++)
                 for (var b = 0; b < rowBytes; b++)
                 {
@@ -69,7 +67,7 @@ namespace Zebra.Sdk.Printer
                 }
             var total = rowBytes * height;
             var zpl = $"^FO{x},{y}^GFA,{total},{total},{rowBytes},{hex}^FS";
-            _connection.Write(Encoding.ASCII.GetBytes(insideFormat ? zpl : "^XA" + zpl + "^XZ"));
+            _connection.Write(Encoding.ASCII.GetBytes("^XA" + zpl + "^XZ"));
         }
     }
 }
@@ -85,12 +83,6 @@ namespace Zebra.Sdk.Printer.Discovery
 
     public class DiscoveredPrinter
     {
-        public DiscoveredPrinter(string address, Dictionary<string, string> discoveryDataMap)
-        {
-            Address = address;
-            DiscoveryDataMap = discoveryDataMap;
-        }
-
         public string Address { get; }
         public Dictionary<string, string> DiscoveryDataMap { get; }
     }

@@ -77,7 +77,7 @@ namespace BartenderPrintClient.Tests
         }
 
         [Fact]
-        public async Task AddSite_EachValidationErrorThenValid_SavedOpenedRegisteredAndListedAfterRestart()
+        public async Task AddingASiteShowsEachValidationErrorThenSavesOpensRegistersAndListsItAfterARestart()
         {
             await using var router = await RouterHost.StartAsync(new[] { "--urls", "http://127.0.0.1:0" });
             var app = Start();
@@ -150,7 +150,7 @@ namespace BartenderPrintClient.Tests
         }
 
         [Fact]
-        public async Task EditAndDeleteSite_ValidatedAndLastPortalFollows()
+        public async Task EditingAndDeletingASiteAreValidatedAndTheLastPortalRecordFollows()
         {
             await using var router = await RouterHost.StartAsync(new[] { "--urls", "http://127.0.0.1:0" });
             var app = Start(null, ("Local", router.Url), ("Other", "http://127.0.0.1:1/other"));
@@ -217,7 +217,7 @@ namespace BartenderPrintClient.Tests
         }
 
         [Fact]
-        public async Task OpenSite_JsBridgeTokenReachesRouterAsBearer_BadTokensAnswered()
+        public async Task TheTokenFromTheBridgeReachesTheRouterAsTheBearerAndBadTokensAreAnswered()
         {
             await using var router = await RouterHost.StartAsync(new[] { "--urls", "http://127.0.0.1:0" });
             var app = Start(null, ("Local", router.Url));
