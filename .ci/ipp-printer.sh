@@ -48,7 +48,9 @@ EOF
   ippeveprinter -p 8631 -n localhost -d "$IPP_SPOOL" -k -f application/pdf,image/pwg-raster,image/urf,image/jpeg \
     "Test IPP" >"$IPP_PRINTER_DIR/ippeveprinter.log" 2>&1 </dev/null &
   IPP_PRINTER_PIDS+=($!)
+  # Ours must be the one that answers (another on the port would keep its jobs elsewhere).
   for i in $(seq 100); do
+    kill -0 "${IPP_PRINTER_PIDS[-1]}" 2>/dev/null || break
     ipptool -q -T 2 "$IPP_PRINTER_URI" get-printer-attributes.test 2>/dev/null && return 0
     sleep 0.2
   done
