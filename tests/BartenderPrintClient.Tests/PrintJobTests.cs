@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Text;
-using System.Threading;
 using System.Threading.Tasks;
 using BartenderPrintClient.enums;
 using BartenderPrintClient.Models;
@@ -30,7 +27,7 @@ namespace BartenderPrintClient.Tests
         [Fact]
         public async Task RouterJobsPrintOnZebraIppAndHoneywellPrintersAndInTheirStreamForm()
         {
-            using var app = Start();
+            using var app = RunningApp.AfterStartupDiscovery();
             using Device zebra = new Device(), honeywell = new Device();
             string zebraName = AddPrinter("Zebra", zebra.Port), honeywellName = AddPrinter("Honeywell", honeywell.Port), ippName = AddPrinter("Universal (IPP)");
             await using (var site = await Site.Open())
@@ -62,7 +59,7 @@ namespace BartenderPrintClient.Tests
         [Fact]
         public async Task ControllerRequestIsDownloadedPrintedAndReportedExecutedAfterItsDeliveryStatuses()
         {
-            using var app = Start();
+            using var app = RunningApp.AfterStartupDiscovery();
             using var zebra = new Device();
             var name = AddPrinter("Zebra", zebra.Port);
             await using var site = await Site.Open("--controller");
@@ -82,7 +79,7 @@ namespace BartenderPrintClient.Tests
         [Fact]
         public async Task JobsForAMissingUnreachableOrRendatixPrinterReportTheirErrorAndCancelFromThePopupStopsAJob()
         {
-            using var app = Start();
+            using var app = RunningApp.AfterStartupDiscovery();
             using var honeywell = new Device();
             string honeywellName = AddPrinter("Honeywell", honeywell.Port), goneName, rendatixName;
             using (Device gone = new Device(), rendatix = new Device())
@@ -111,17 +108,6 @@ namespace BartenderPrintClient.Tests
             await site.Host.WaitForAsync("OnForceCanceledJob", e => (string)e.Args[0]["JobId"] == queued);
             RunningApp.Until(() => PopupNavigation.Instance.PopupStack.Count == 0 && !WebViewModel._isPrintingStop);
             Assert.True(honeywell.Seen.Split("PF 1").Length - 1 < 10);
-        }
-
-        // The app as Android launches it, once its start-up discovery of printers has finished.
-        static RunningApp Start()
-        {
-            var discovered = new ManualResetEventSlim();
-            MessagingCenter.Subscribe<object>(discovered, "OnFinishBackgroundDiscovering", _ => discovered.Set());
-            var app = new RunningApp();
-            discovered.Wait(TimeSpan.FromSeconds(30));
-            MessagingCenter.Unsubscribe<object>(discovered, "OnFinishBackgroundDiscovering");
-            return app;
         }
 
         // What AddPrintNetworkPage.SavePrinter does for a printer added by hand at 127.0.0.1 with a 2 x 1 inch label. The IPP
@@ -216,53 +202,6 @@ namespace BartenderPrintClient.Tests
                 await PrintRouterConnection.Current.StopAsync();
                 await Host.DisposeAsync();
             }
-        }
-
-        // A raw TCP label printer on 127.0.0.1: keeps the bytes of each connection that sent any.
-        sealed class Device : IDisposable
-        {
-            readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
-            readonly List<byte[]> _jobs = new List<byte[]>();
-            readonly MemoryStream _seen = new MemoryStream();
-
-            public Device()
-            {
-                _listener.Start();
-                _ = Accept();
-            }
-
-            public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
-
-            public string Seen { get { lock (_jobs) return Encoding.ASCII.GetString(_seen.ToArray()); } }
-
-            public byte[] Job(int number)
-            {
-                RunningApp.Until(() => { lock (_jobs) return _jobs.Count >= number; });
-                lock (_jobs) return _jobs[number - 1];
-            }
-
-            async Task Accept()
-            {
-                while (true)
-                {
-                    TcpClient client;
-                    try { client = await _listener.AcceptTcpClientAsync(); }
-                    catch (Exception) { return; }
-                    _ = Task.Run(async () =>
-                    {
-                        using (client)
-                        {
-                            var job = new MemoryStream();
-                            var buffer = new byte[65536];
-                            for (int n; (n = await client.GetStream().ReadAsync(buffer)) > 0;)
-                                lock (_jobs) { job.Write(buffer, 0, n); _seen.Write(buffer, 0, n); }
-                            if (job.Length > 0) lock (_jobs) _jobs.Add(job.ToArray());
-                        }
-                    });
-                }
-            }
-
-            public void Dispose() => _listener.Stop();
         }
     }
 }

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using BartenderPrintClient.Controllers;
 using BartenderPrintClient.enums;
@@ -29,8 +27,8 @@ namespace BartenderPrintClient.Tests
         [Fact]
         public void ZebraAndIppPrintersAreAddedAfterTheFormsErrorsAndListedByADiscovery()
         {
-            using var app = Launch();
-            using var zebra = new Listener();
+            using var app = RunningApp.AfterStartupDiscovery();
+            using var zebra = new Device();
             var ipp = new Uri(Environment.GetEnvironmentVariable("IPP_PRINTER_URI"));
             var page = OpenAddPage();
 
@@ -58,7 +56,7 @@ namespace BartenderPrintClient.Tests
             Until(() => Top == null);
             Assert.Equal("The port is not valid.", Label(page, "PortError"));
 
-            Fill(page, "127.0.0.1", Listener.Closed(), "Zebra", "Zebra ZD410", "Inches", "2", "1");
+            Fill(page, "127.0.0.1", Device.Closed(), "Zebra", "Zebra ZD410", "Inches", "2", "1");
             Save(page, "The printer did not answer. Please check the IP address and port.");
             Type(page, "portNameEntry", "631");
             TapButton(page, "Save");
@@ -94,16 +92,16 @@ namespace BartenderPrintClient.Tests
         [Fact]
         public void APrintersLabelSizeAndUnitsAreEditedAfterARestartAndCancellingKeepsThem()
         {
-            using var zebra = new Listener();
+            using var zebra = new Device();
             string dir, name;
-            using (var first = Launch())
+            using (var first = RunningApp.AfterStartupDiscovery())
             {
                 dir = first.DataDir;
                 name = AddPrinter("127.0.0.1", zebra.Port, "Zebra", "Zebra ZD410", "Inches", "2", "1");
             }
             // The first edit after a start, with the add page's blank form built before the edit page.
             RunningApp.Invoke(() => PrintClient.Current.PrinterCarriers.Clear()); // as in a new process
-            using var app = Launch(dir);
+            using var app = RunningApp.AfterStartupDiscovery(dir);
             var page = OpenEditPage(name);
             Assert.Equal(("127.0.0.1", zebra.Port.ToString(), "Zebra", "Zebra ZD410", "2", "1", true), RunningApp.Invoke(() =>
                 (Text(page, "ipAddressEntry"), Text(page, "portNameEntry"), Get<DropDown>(page, "Manufacturer").Text, Get<DropDown>(page, "Model").Text,
@@ -141,8 +139,8 @@ namespace BartenderPrintClient.Tests
         [Fact]
         public void APrinterNoLongerDetectedIsForgotten()
         {
-            using var app = Launch();
-            var zebra = new Listener();
+            using var app = RunningApp.AfterStartupDiscovery();
+            var zebra = new Device();
             var name = AddPrinter("127.0.0.1", zebra.Port, "Zebra", "Zebra ZD410", "Inches", "2", "1");
             zebra.Dispose();
             Sync();
@@ -160,7 +158,7 @@ namespace BartenderPrintClient.Tests
         [Fact]
         public void TheCancelPopupStopsADiscovery()
         {
-            using var app = Launch();
+            using var app = RunningApp.AfterStartupDiscovery();
             Sync(wait: false);
             Until(() => DiscoveringPage.Instance.IsDiscovering);
             Tap(RunningApp.Invoke(() => (View)Get<ActivityIndicator>(DiscoveringPage.Instance, "discoverySpinner").Parent));
@@ -179,15 +177,6 @@ namespace BartenderPrintClient.Tests
         static void Until(Func<bool> condition) => RunningApp.Until(condition, 30);
 
         // The app started, once the discovery it runs at start has ended (or was turned away by one just ending).
-        static RunningApp Launch(string dataDir = null)
-        {
-            var app = new RunningApp(dataDir);
-            try { RunningApp.Until(() => PrintClient.Current.Discovering, 5); }
-            catch (TimeoutException) { }
-            Until(() => !PrintClient.Current.Discovering);
-            return app;
-        }
-
         static PopupPage Top => RunningApp.Invoke(() => PopupNavigation.Instance.PopupStack.LastOrDefault());
 
         // A named control of a page: the pages keep them in private fields.
@@ -305,38 +294,5 @@ namespace BartenderPrintClient.Tests
             PrintClient.Current.PrinterCarriers.Clear();
             ScreenController.Current.NavigateTo(Screens.Sites);
         });
-
-        // A raw TCP label printer: accepts the app's connections and closes them.
-        sealed class Listener : IDisposable
-        {
-            readonly TcpListener _listener = new TcpListener(IPAddress.Loopback, 0);
-
-            public Listener()
-            {
-                _listener.Start();
-                Accept();
-            }
-
-            public int Port => ((IPEndPoint)_listener.LocalEndpoint).Port;
-
-            // A port nothing listens on.
-            public static int Closed()
-            {
-                using var closed = new Listener();
-                return closed.Port;
-            }
-
-            async void Accept()
-            {
-                try
-                {
-                    while (true)
-                        (await _listener.AcceptTcpClientAsync()).Dispose();
-                }
-                catch (Exception) { }
-            }
-
-            public void Dispose() => _listener.Stop();
-        }
     }
 }

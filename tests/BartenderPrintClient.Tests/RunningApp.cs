@@ -5,6 +5,7 @@ using System.Threading;
 using Android.App;
 using Android.Content;
 using BartenderPrintClient.Droid;
+using BartenderPrintClient.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
@@ -46,6 +47,18 @@ namespace BartenderPrintClient.Tests
                 return activity;
             });
             MainLoop.Drain();
+        }
+
+        /// <summary>The app launched, once its start-up discovery of printers (or one still running before it) has ended.</summary>
+        public static RunningApp AfterStartupDiscovery(string dataDir = null)
+        {
+            var discovered = new ManualResetEventSlim();
+            MessagingCenter.Subscribe<object>(discovered, "OnFinishBackgroundDiscovering", _ => discovered.Set());
+            var app = new RunningApp(dataDir);
+            discovered.Wait(TimeSpan.FromSeconds(30));
+            MessagingCenter.Unsubscribe<object>(discovered, "OnFinishBackgroundDiscovering");
+            Until(() => !PrintClient.Current.Discovering);
+            return app;
         }
 
         public static void Invoke(Action action) => MainLoop.Invoke(action);
