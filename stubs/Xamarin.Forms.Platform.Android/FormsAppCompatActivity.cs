@@ -1,5 +1,7 @@
-// Stands in for Xamarin.Forms' FormsAppCompatActivity: runs a Xamarin.Forms Application in the activity, the main page sized to the screen.
+// Stands in for Xamarin.Forms' FormsAppCompatActivity: runs a Xamarin.Forms Application in the activity, the main page sized to the screen,
+// its alerts shown as Android dialogs and the back key taken by the topmost modal page first.
 using System.Collections.Generic;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using AndroidX.AppCompat.App;
 using Xamarin.Forms.Internals;
@@ -31,8 +33,21 @@ namespace Xamarin.Forms.Platform.Android
                     page.ForceLayout();
                 }
             };
+            MessagingCenter.Subscribe<Page, AlertArguments>(this, Page.AlertSignalName, (page, alert) => ShowAlert(alert));
             application.SendStart();
             ShowMainPage();
+        }
+
+        // A page's alert is an Android dialog: Accept answers true, Cancel false, and so does closing it without a button.
+        void ShowAlert(AlertArguments alert)
+        {
+            var dialog = new AlertDialog.Builder(this)
+                .SetTitle(alert.Title)
+                .SetMessage(alert.Message)
+                .SetPositiveButton(alert.Accept, (s, e) => alert.SetResult(true))
+                .SetNegativeButton(alert.Cancel, (s, e) => alert.SetResult(false))
+                .Show();
+            dialog.DismissEvent += (s, e) => alert.SetResult(false);
         }
 
         void ShowMainPage()
@@ -90,9 +105,23 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
-        // Back goes to the main page first; when it does not handle it, the activity closes.
+        protected override void OnDestroy()
+        {
+            MessagingCenter.Unsubscribe<Page, AlertArguments>(this, Page.AlertSignalName);
+            base.OnDestroy();
+        }
+
+        // Back goes to the topmost modal page first, which is closed when it does not handle it; else to the main page; when that
+        // does not handle it, the activity closes.
         public override void OnBackPressed()
         {
+            var modal = application?.MainPage?.Navigation.ModalStack.LastOrDefault();
+            if (modal != null)
+            {
+                if (!modal.SendBackButtonPressed())
+                    application.MainPage.Navigation.PopModalAsync();
+                return;
+            }
             if (application?.MainPage?.SendBackButtonPressed() == true)
                 return;
             base.OnBackPressed();

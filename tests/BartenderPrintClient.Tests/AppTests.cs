@@ -125,6 +125,16 @@ namespace BartenderPrintClient.Tests
                             Assert.True(tab == tabOf[(int)screen] == ((View)MenuItem("boxOption" + tab)).IsVisible, $"{screen}: tab {tab}");
                     });
                 }
+
+                // The back key closes a licence opened from the list, and only it.
+                RunningApp.Invoke(() =>
+                {
+                    ScreenController.Current.NavigateTo(Screens.AboutLicences);
+                    var licences = (LicencesListViewModel)Find<LicencesListPage>(Page).BindingContext;
+                    licences.NavigateToLicenceCommand.Execute(licences.LicensesList[0]);
+                    app.Activity.OnBackPressed();
+                });
+                Assert.Equal((Screens.AboutLicences, 0), RunningApp.Invoke(() => (Screen, Page.Navigation.ModalStack.Count)));
             }
             finally
             {
@@ -153,7 +163,7 @@ namespace BartenderPrintClient.Tests
                 RunningApp.Until(() => VersionInfo() == (true, Text("Txt_About_NewVersionAvailable_Text"), true));
                 Tap(RunningApp.Invoke(() => About.Instance.FindByName<View>("btnLastAppVerPortrait")));
                 MainLoop.Drain();
-                Assert.Empty(app.Alerts);
+                Assert.False(RunningApp.Invoke(() => AlertDialog.Latest?.IsShowing == true));
 
                 // The store can't be reached: no answer is shown while the check is retried, then the retry's answer.
                 Tap(MenuItem("boxOption2"));

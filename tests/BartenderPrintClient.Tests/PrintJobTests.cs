@@ -103,6 +103,7 @@ namespace BartenderPrintClient.Tests
                 var cancel = PopupNavigation.Instance.PopupStack.OfType<PrintingPage>().Single().FindByName<StackLayout>("btnCancel");
                 ((TapGestureRecognizer)cancel.GestureRecognizers[0]).SendTapped(cancel);
             });
+            Assert.Equal("Confirmation: Do you want to cancel printing?", RunningApp.PressDialog(true));
             var cancelled = await site.Final(id);
             Assert.Equal(6, (int)cancelled.Args[1]["Status"]);
             await site.Host.WaitForAsync("OnForceCanceledJob", e => (string)e.Args[0]["JobId"] == queued);

@@ -148,8 +148,8 @@ namespace BartenderPrintClient.Tests
             Assert.DoesNotContain(Listed(), p => p.Printer.Name == name);
 
             Tap(RunningApp.Invoke(() => All(Row("listView2", name)).OfType<Controllers.Svg>().Last()));
+            Assert.Equal("Confirmation: Do you want to forget this printer?", RunningApp.PressDialog(true));
             Until(() => RunningApp.Invoke(() => DiscoveringPage.Instance.PrintersNotDetected.Count) == 0);
-            Assert.Equal("Do you want to forget this printer?", Assert.Single(app.Alerts).Message);
             Assert.Null(Saved($"NET:127.0.0.1:{zebra.Port}"));
             Assert.Equal("[]", Preferences.Get("ALL_PRINTER_CARRIERS", null));
             Assert.DoesNotContain(RunningApp.Invoke(() => PrintClient.Current.PrinterCarriers.ToList()), p => p.Printer.Name == name);

@@ -124,9 +124,10 @@ namespace BartenderPrintClient.Tests
                 Type(page, "portalPrintUrl", router.Url + "/portal");
                 Save(() => vm.IsPrintRouteUrlNotAvailable);
                 Type(page, "portalPrintUrl", router.Url);
-                Save(() => Screen == Screens.WebView);
+                Run(vm.SaveNewPrinterServerCommand);
+                Assert.Equal(": The site was saved.", RunningApp.PressDialog(false));
+                RunningApp.Until(() => Screen == Screens.WebView && PopupNavigation.Instance.PopupStack.Count == 0);
 
-                Assert.Contains(app.Alerts, a => a.Message == "The site was saved.");
                 Assert.Contains("\"Name\":\"Local\"", Preferences.Get("print_routes", ""));
                 Assert.Equal(router.Url, HistoryPreferences.Current.GetLastPrintPortal().URL);
                 var registered = await router.WaitForAsync("RegisterClientV1");
@@ -185,6 +186,7 @@ namespace BartenderPrintClient.Tests
                 Type(page, "urlEntry", router.Url);
                 Type(page, "portalPrintUrl", router.Url);
                 Save(() => Screen == Screens.EditSites);
+                Assert.Equal(": The site was saved.", RunningApp.PressDialog(false));
 
                 var renamed = Settings.Current.PrintRouterDefinitions.Single(d => d.Name == "Renamed");
                 Assert.DoesNotContain(Settings.Current.PrintRouterDefinitions, d => d.Id == old.Id);
@@ -192,18 +194,21 @@ namespace BartenderPrintClient.Tests
                 Assert.Equal(new[] { "Other", "Renamed" }, list.PortalPrintServers.Select(d => d.Name).OrderBy(n => n));
 
                 Run(list.DeletePortalCommand, renamed.Id);
+                Assert.Equal("Confirmation: Are you sure you want to delete this site? \n\nRenamed", RunningApp.PressDialog(true));
+                Assert.Equal(": The site was deleted.", RunningApp.PressDialog(false));
                 RunningApp.Until(() => list.PortalPrintServers.Count == 1);
                 Assert.DoesNotContain("Renamed", Preferences.Get("print_routes", ""));
                 Assert.Null(HistoryPreferences.Current.GetLastPrintPortal());
                 Assert.Null(PrintRouterConnection.Current.CurrentPrintRouterDefinition);
                 Assert.False(App.webViewItemEnabled);
 
-                app.AlertAnswer = _ => false;
                 Run(list.DeletePortalCommand, list.PortalPrintServers[0].Id);
-                RunningApp.Until(() => app.Alerts.Count(a => a.Title == "Confirmation") == 2);
+                RunningApp.PressDialog(false);
+                Xamarin.Forms.Platform.Android.MainLoop.Drain();
                 Assert.Single(list.PortalPrintServers);
-                app.AlertAnswer = _ => true;
                 Run(list.DeletePortalCommand, list.PortalPrintServers[0].Id);
+                RunningApp.PressDialog(true);
+                RunningApp.PressDialog(false);
                 RunningApp.Until(() => Screen == Screens.Sites);
                 Assert.True(sites.HasNoPPService);
                 Run(sites.GoToPrintPortalEditPageCommand);
