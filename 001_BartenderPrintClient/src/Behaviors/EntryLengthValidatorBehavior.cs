@@ -25,7 +25,7 @@ namespace BartenderPrintClient.Behaviors
         {
             Entry entry = (Entry)sender;
 
-            if(entry.Text.Length > MaxLength)
+            if(entry.Text != null && entry.Text.Length > MaxLength)
             {
                 entry.Text = e.OldTextValue;
             }
