@@ -337,6 +337,7 @@ namespace BartenderPrintClient.Models {
         public bool ReconnectDisconnectedHubConnections()
         {
             lock (Locks.ReconnectLock)
+            lock (_initializeRoutersLock)
             {
                 HubConnection connection = _currentHubConnectionInfo?.Connection;
 
@@ -402,14 +403,18 @@ namespace BartenderPrintClient.Models {
 
         /// <summary>
         /// Removed printers are left out, and nothing is sent if no printers remain. If no hub
-        /// connection exists, this throws NullReferenceException.
+        /// connection exists, nothing is sent.
         /// </summary>
         private void PrintClient_PrinterListUpdated(object sender, EventArgs e) {
+            HubConnectionInfo hubConnectionInfo = _currentHubConnectionInfo;
+            if (hubConnectionInfo == null) {
+                return;
+            }
             IEnumerable<PrinterUpdateStatusCarrier> printers = ((PrinterListUpdatedEventArgs)e).Printers.Where(x => x.UpdateStatus != PrinterUpdateStatusCarrier.PrinterUpdateStatus.Removed);
             if (printers.Any()) {
                 string jsonPrinters = JsonConvert.SerializeObject(printers);
                 Logger.Info(Tag, "Printers for UpdatePrintersV1: " + jsonPrinters);
-                this._currentHubConnectionInfo.Connection.InvokeAsync("UpdatePrintersV1", GetClientId(), printers);
+                hubConnectionInfo.Connection.InvokeAsync("UpdatePrintersV1", GetClientId(), printers);
             }
         }
     }
