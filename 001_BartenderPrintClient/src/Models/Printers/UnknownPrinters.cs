@@ -199,8 +199,8 @@ namespace BartenderPrintClient.Models.Printers
 
         private async Task<JobActionResult> PrintViaIpp(List<Stream> streams, PrinterCarrier printerCarrier, string documentFormat)
         {
-            // Reads the page count of the current job chunk. This is added to PagesSent for every
-            // stream sent, not once per job.
+            // Reads the page count of the current job chunk. This is reported as PagesSent once,
+            // after every stream has been accepted.
             var pdfTotalPages = PrintQueue.Current.GetCurrentPrintJob().GetCurrentPrintJobChunk().TotalPages;
             var printer = printerCarrier.Printer;
             if (PrintQueue.Current.GetCurrentPrintJob().IsManuallyCancelled)
@@ -277,7 +277,6 @@ namespace BartenderPrintClient.Models.Printers
                             // fires, the token stays cancelled for every later document of this
                             // job.
                             cts.CancelAfter(60 * 1000);
-                            jobActionResult.PagesSent += pdfTotalPages;
                             PrintJobResponse response = null;
                             // Blocks on the async IPP call because a lock cannot contain an await.
                             // The lock is therefore held for the whole request.
@@ -305,6 +304,10 @@ namespace BartenderPrintClient.Models.Printers
                         // Waits two seconds between documents, outside the lock, before the next
                         // one is sent.
                         await Task.Delay(2000);
+                    }
+                    if (jobActionResult.Status == PrintJobStatus.Success)
+                    {
+                        jobActionResult.PagesSent = pdfTotalPages;
                     }
                     Logger.Info(Tag, $"IPP: PrintJobStatus = #{jobActionResult.Status}");
                     client.Dispose();
