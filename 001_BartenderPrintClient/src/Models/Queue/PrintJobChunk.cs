@@ -198,8 +198,8 @@ namespace BartenderPrintClient.Models.Queue
 					// The full download is no longer needed once it has been split into pages.
 					printCodeData = null;
 
-					bool bSuccess = true;
-					result = PrintJobStatus.Success;
+					bool bSuccess = bytes.Count > 0;
+					result = bSuccess ? PrintJobStatus.Success : PrintJobStatus.UnableToPrint;
 					// Each repeat sends every page in order, and the first page that fails stops
 					// all repeats. A manual cancel only sets the status to Cancelled and does not
 					// mark the action as failed.
@@ -274,8 +274,8 @@ namespace BartenderPrintClient.Models.Queue
 					var bytes = PreparePageData(this.JobRequest, printCodeData);
 					printCodeData = null;
 
-					bool bSuccess = true;
-					result = PrintJobStatus.Success;
+					bool bSuccess = bytes.Count > 0;
+					result = bSuccess ? PrintJobStatus.Success : PrintJobStatus.UnableToPrint;
 					for (int repeatIndex = 0; repeatIndex < action.Repeat; repeatIndex++)
 					{
 						foreach (var printBytes in bytes)
