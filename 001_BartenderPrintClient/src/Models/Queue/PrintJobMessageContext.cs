@@ -47,8 +47,8 @@ namespace BartenderPrintClient.Models.Queue
         }
 
         /// <summary>
-        /// A sequence number of -1 on either side makes x sort first, so such chunks go ahead of
-        /// numbered ones; this check only runs when both are non-null.
+        /// A chunk with sequence number -1 sorts ahead of numbered ones and equal to another -1
+        /// chunk; this check only runs when both are non-null.
         /// </summary>
         public sealed class SequenceNumberComparer : IComparer<PrintJobMessageContext>
         {
@@ -56,7 +56,7 @@ namespace BartenderPrintClient.Models.Queue
             {
                 if (y != null && x != null)
                     if (x.PrintJobRequest.SequenceNumber == -1 || y.PrintJobRequest.SequenceNumber == -1)
-                        return -1;
+                        return (y.PrintJobRequest.SequenceNumber == -1 ? 1 : 0) - (x.PrintJobRequest.SequenceNumber == -1 ? 1 : 0);
 
               
                 if (x.PrintJobRequest.SequenceNumber > y.PrintJobRequest.SequenceNumber) return 1;
