@@ -73,9 +73,11 @@ namespace BartenderPrintClient.Models.Queue
         {
             var hubConnection = PrintRouterConnection.Current.GetHubConnection();
             var clientId = PrintRouterConnection.Current.GetClientId().ToString();
-            // Iterated outside the lock, so an Enqueue during the awaits changes the list while it
-            // is being enumerated.
-            foreach (var printJob in _printQueue)
+            // A copy taken under the lock is iterated, so an Enqueue during the awaits does not
+            // change the list being enumerated.
+            List<PrintJob> queuedJobs;
+            lock (_lock) { queuedJobs = new List<PrintJob>(_printQueue); }
+            foreach (var printJob in queuedJobs)
             {
                 if (printJob.PrintJobId != _currentPrintJob?.PrintJobId)
                 {
@@ -143,15 +145,16 @@ namespace BartenderPrintClient.Models.Queue
                 }
                 finally
                 {
+                    var printedJob = _currentPrintJob;
                     _currentPrintJob = null;
                     lock (_lock)
                     {
                         try
                         {
-                            // The head is removed even when Print threw, so a failing job is never
-                            // retried; if Clear already emptied the list, RemoveAt throws and is
-                            // logged.
-                            _printQueue.RemoveAt(0);
+                            // The printed job is removed even when Print threw, so a failing job is
+                            // never retried; if Clear already emptied the list, nothing is
+                            // removed.
+                            _printQueue.Remove(printedJob);
                         }
                         catch (Exception e)
                         {
