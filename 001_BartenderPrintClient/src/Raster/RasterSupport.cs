@@ -111,9 +111,9 @@ namespace BartenderPrintClient.Raster
                     switch (_bitmap.ColorSpace)
                     {
                         case BitmapColorSpace.Monochrome:
-                            // A pixel with HSV value at or below 0.5 becomes a black bit.
+                            // A pixel with HSV value at or below 50 (on the 0 to 100 scale) becomes a black bit.
                             pixel.ToHsv(out var _, out var _, out var brightness);
-                            var blackBit = brightness <= 0.5;
+                            var blackBit = brightness <= 50f;
                             lineArray.Add(blackBit);
                             break;
                         case BitmapColorSpace.GrayScaled:
