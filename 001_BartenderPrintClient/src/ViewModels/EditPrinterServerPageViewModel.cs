@@ -687,8 +687,9 @@ namespace BartenderPrintClient.ViewModels
             }
             catch (Exception ex)
             {
-                // Errors are only logged. The loading popup is not popped on this path.
+                // Errors are logged and the loading popup is popped on this path.
                 Logger.Error("Edit Print Portal Function - ", ex.Message);
+                await HidePopup();
             }
 
         }
