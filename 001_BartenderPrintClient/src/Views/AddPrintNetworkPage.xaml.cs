@@ -547,6 +547,8 @@ namespace BartenderPrintClient.Views
                 // BeginInvokeOnMainThread.
                 var thread = new Thread(() =>
                 {
+                    try
+                    {
                     // Port 631 is the IPP port: offer the user to switch the printer to IPP
                     if (port == 631 && !isIpp)
                     {
@@ -733,6 +735,12 @@ namespace BartenderPrintClient.Views
                         HideLoading();
                         MessagingCenter.Send<object, bool>(this, "OnPrintAddPageIsClose", true);
                     });
+                    }
+                    catch (Exception threadEx)
+                    {
+                        Logger.Info(Tag, "AddPrintNetworkPopup-- Catch -- " + JsonConvert.SerializeObject(threadEx));
+                        Device.BeginInvokeOnMainThread(() => { HideLoading(); });
+                    }
                 }) { IsBackground = true };
 
                 thread.Start();
