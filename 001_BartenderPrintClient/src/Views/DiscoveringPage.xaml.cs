@@ -476,7 +476,11 @@ namespace BartenderPrintClient.Views
                 return;
             }
             var savedPrinters = BluetoothPrinters.Current.GetAllSavedPrinters(false);
-            var currentPrinters = PrintClient.Current.PrinterCarriers.Where(x => x.IsAvailable).ToList();
+            List<PrinterCarrier> currentPrinters;
+            lock (Locks.UpdatePrinterLock)
+            {
+                currentPrinters = PrintClient.Current.PrinterCarriers.Where(x => x.IsAvailable).ToList();
+            }
 
             var finalPrintersList = new List<PrinterCarrier>();
             // Saved printers are matched to available ones by ConnectionHash; those with no
