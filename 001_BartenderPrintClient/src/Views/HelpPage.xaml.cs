@@ -207,6 +207,7 @@ namespace BartenderPrintClient.Views
             webView.Navigating += webView_Navigating;
             webView.OpenUrl(url);
 
+            lastStatus = WebNavigationResult.Failure;
             _timer.Stop();
             _timer.Interval = 20 * 1000; //Set for 20 seconds and then throw an error if required
             _timer.Elapsed -= CheckLastStatus;
