@@ -35,7 +35,7 @@ namespace BartenderPrintClient.Views.Popups
         {
             await Navigation.PopPopupAsync(true);
             // Cancel yields null, which callers can tell apart from any picked entry.
-            _tcs?.SetResult(null);
+            _tcs?.TrySetResult(null);
         }
 
         private async void CustomEntryController_TextChanged(object sender, Xamarin.Forms.TextChangedEventArgs e)
