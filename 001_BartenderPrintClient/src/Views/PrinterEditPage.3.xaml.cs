@@ -95,6 +95,7 @@ namespace BartenderPrintClient.Views
             #region Setting text
             // Non-system printers get an empty notice text.
             this.labelCannotEdit.Text = this.printer.IsSystemPrinter ? LocalizationResources.Txt_Printer_cannot_be_edited : "";
+            this.labelCannotEdit.IsVisible = this.printer.IsSystemPrinter;
             // The stored value is stringified, stripped of surrounding double quotes and parsed;
             // if it is not numeric the entry is left empty instead of being converted. Parsed
             // values are shown in inches to match the default unit.
