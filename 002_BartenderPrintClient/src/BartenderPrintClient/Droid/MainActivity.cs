@@ -130,7 +130,7 @@ namespace BartenderPrintClient.Droid
                 string fullLang = PhoneLang[0] + "-" + PhoneLang[2];
                 fullLangCountry = fullLang.Replace("#", "");
             }
-            else if (currentLocale.Language == "pt") //For Brazilian
+            else if (currentLocale.Language == "pt" && PhoneLang.Length > 1) //For Brazilian
             {
                 fullLangCountry = PhoneLang[0] + "-" + PhoneLang[1];
             }
@@ -150,7 +150,7 @@ namespace BartenderPrintClient.Droid
         {
             var config = new Android.Content.Res.Configuration();
             float fontScale = 1;
-            config = @base.Resources.Configuration;
+            config = new Android.Content.Res.Configuration(@base.Resources.Configuration);
 
             if (config.FontScale >= 1.3f)
             {
@@ -264,9 +264,11 @@ namespace BartenderPrintClient.Droid
             base.OnRequestPermissionsResult(requestCode, permissions, grantResults);
 
 
-            // Checks again after every result, so a denial that can still show a rationale shows
-            // the dialog again.
-            GetBluetoothConnectPermission();
+            // Checks again only after the Bluetooth request was granted, so a denial is not asked
+            // again at once.
+            if (requestCode == BluetoothConnectPermissionRequestCode && grantResults.Length > 0
+                && Array.TrueForAll(grantResults, r => r == Android.Content.PM.Permission.Granted))
+                GetBluetoothConnectPermission();
         }
 
         private void GetBluetoothConnectPermission()
@@ -304,10 +306,10 @@ namespace BartenderPrintClient.Droid
                 canAskForPermissions |= ActivityCompat.ShouldShowRequestPermissionRationale(this, permission);
             }
 
-            // The dialog path does not set _permissions, so the OK button requests whatever a
-            // previous call stored, which may be empty.
+            // Both paths store the missing permissions in _permissions before requesting.
             if (canAskForPermissions) // Check if you can request permission
             {
+                _permissions = _permissionsNeeded.ToArray();
                 var builder = new AndroidX.AppCompat.App.AlertDialog.Builder(this);
                 builder
                     .SetTitle("Permission Required")
