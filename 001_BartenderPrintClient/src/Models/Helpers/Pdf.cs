@@ -197,7 +197,7 @@ namespace BartenderPrintClient.Models.Helpers
 
                         pixel.ToHsv(out hue, out saturation, out value);
 
-                        if (value <= 0.5)
+                        if (value <= 50f)
                         {
                             pixelByte ^= (byte)(1 << step);
                         }
