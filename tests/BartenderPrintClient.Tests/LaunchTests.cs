@@ -1,3 +1,4 @@
+using System.Globalization;
 using BartenderPrintClient.Droid;
 using BartenderPrintClient.Interfaces;
 using BartenderPrintClient.Interfaces.CrossPlatform;
@@ -5,6 +6,7 @@ using BartenderPrintClient.Models;
 using BartenderPrintClient.Services;
 using BartenderPrintClient.Views;
 using Xamarin.Forms;
+using Xamarin.Forms.Platform.Android;
 using Xunit;
 
 namespace BartenderPrintClient.Tests
@@ -22,6 +24,23 @@ namespace BartenderPrintClient.Tests
                 Assert.IsType<RendatixCrossPlatformHelperAndroid>(DependencyService.Get<IRendatixCrossPlatformHelper>());
                 Assert.IsType<ShowAlertService>(DependencyService.Get<IShowAlertService>());
                 Assert.NotNull(DependencyService.Get<IKeyboardHelper>());
+            }
+        }
+
+        [Fact]
+        public void MainActivityStartsInPortugueseWithoutACountry()
+        {
+            MainLoop.Start();
+            var phoneLanguage = RunningApp.Invoke(() => CultureInfo.CurrentCulture);
+            RunningApp.Invoke(() => CultureInfo.CurrentCulture = new CultureInfo("pt"));
+            try
+            {
+                using (new RunningApp())
+                    Assert.Equal("pt", RunningApp.Invoke(() => CultureInfo.CurrentUICulture.Name));
+            }
+            finally
+            {
+                RunningApp.Invoke(() => CultureInfo.CurrentCulture = CultureInfo.CurrentUICulture = phoneLanguage);
             }
         }
     }

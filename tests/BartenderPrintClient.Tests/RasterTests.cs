@@ -40,6 +40,10 @@ namespace BartenderPrintClient.Tests
             Assert.Equal((1, 1, 1, 3), (At(header, 384), At(header, 388), At(header, 392), At(header, 400)));
             // Black colour space: 1 is black; one line of three pixels, then the white line.
             Assert.Equal(new byte[] { 0, 0, 0x9f, 0, 0, 0x1f }, header.Skip(1796).Take(6));
+            // A dark grey pixel (HSV value 20 of 100) is black too.
+            var darkGrey = Page(BitmapColorSpace.Monochrome);
+            darkGrey.Bitmap.SetPixel(0, 0, new SKColor(0x33, 0x33, 0x33));
+            Assert.Equal(new byte[] { 0, 0, 0x9f, 0, 0, 0x1f }, Pwg.Render(Printer, new List<BitmapPrint> { darkGrey }).Skip(4 + 1796).Take(6));
 
             var gray = header.Skip(1796 + 6).ToArray();
             Assert.Equal((8, 8, 3, 18), (At(gray, 384), At(gray, 388), At(gray, 392), At(gray, 400)));
