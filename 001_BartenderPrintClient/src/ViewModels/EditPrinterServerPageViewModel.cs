@@ -582,7 +582,7 @@ namespace BartenderPrintClient.ViewModels
 
 
                             // The popup is hidden before the alert, so the alert is not left under
-                            // the loading overlay. HidePopup is called again at line 621.
+                            // the loading overlay. HidePopup is called again at the end of the try.
                             await HidePopup();
 
                             await Application.Current.MainPage.DisplayAlert(null, LocalizationResources.Txt_Portal_Server_Successfully_Saved, LocalizationResources.Txt_Ok); 
