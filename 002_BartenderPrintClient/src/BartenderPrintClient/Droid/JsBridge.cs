@@ -42,7 +42,7 @@ namespace BartenderPrintClient.Droid
         {
             // The idler setting defaults to true when it has never been stored, so cookies are
             // cleared unless it was turned off.
-            bool enableIdler = Xamarin.Essentials.Preferences.Get((string)"IdlerEnabled", true);
+            bool enableIdler = Xamarin.Essentials.Preferences.Get("IdlerEnabled", true);
             if (!enableIdler)
             {
                 return;
@@ -57,7 +57,7 @@ namespace BartenderPrintClient.Droid
                     await Task.Delay(3000);
                     Xamarin.Essentials.MainThread.BeginInvokeOnMainThread(delegate
                     {
-                        WebView control = ((Xamarin.Forms.Platform.Android.ViewRenderer<Xamarin.Forms.WebView, WebView>)hybridRenderer).Control;
+                        WebView control = hybridRenderer.Control;
                         CookieManager.Instance?.RemoveAllCookie();
                         // Reloading after clearing makes the page load again without the removed
                         // cookies.

@@ -16,7 +16,6 @@ using BartenderPrintClient.Services;
 using BartenderPrintClient.ViewModels;
 using Java.Net;
 using Xamarin.Essentials;
-using FontScale = Xamarin.Forms.Forms;
 using Rg.Plugins.Popup;
 using Java.Util;
 using System.Collections.Generic;
@@ -51,8 +50,6 @@ namespace BartenderPrintClient.Droid
         protected override void OnCreate(Bundle savedInstanceState)
         {
             Android.Util.Log.Info("AndroidProfiler", "Started");
-            // The wall-clock time taken here is not read later in this method.
-            var a = System.DateTime.Now;
             SetTheme(Resource.Style.MainTheme);
             // Forces light mode for the whole app regardless of the system setting.
             AppCompatDelegate.DefaultNightMode = AppCompatDelegate.ModeNightNo;
@@ -77,7 +74,7 @@ namespace BartenderPrintClient.Droid
                 return;
             }
             MainActivity.Current = this;
-            var currentCulture = GetCurrentCultureInfo().ToString();
+            var currentCulture = GetCurrentCultureInfo();
             Android.Util.Log.Info("AndroidProfiler", "Culture: " + currentCulture);
             LoadApplication(new App(currentCulture));
 
@@ -98,7 +95,7 @@ namespace BartenderPrintClient.Droid
             Xamarin.Forms.MessagingCenter.Subscribe<object>(this, "RemoveCokkies", (senders) =>
             {
                 // Same idler preference as the bridge uses, defaulting to true.
-                bool enableIdler = Xamarin.Essentials.Preferences.Get((string)"IdlerEnabled", true);
+                bool enableIdler = Xamarin.Essentials.Preferences.Get("IdlerEnabled", true);
                 if (enableIdler)
                 {
                     try
@@ -118,11 +115,11 @@ namespace BartenderPrintClient.Droid
 
         public string GetCurrentCultureInfo()
         {
-            string fullLangCountry = String.Empty;
+            string fullLangCountry;
             Locale currentLocale = Locale.Default;
             // Android locales use underscores, e.g. en_US becomes en-US.
             string locale = currentLocale.ToString().Replace("_", "-");
-            string[] PhoneLang = locale.ToString().Split('-');
+            string[] PhoneLang = locale.Split('-');
             // With three or more parts, the first and third parts are joined and any # removed; a
             // locale string like sr_RS_#Latn gives sr-Latn.
             if (PhoneLang.Length > 2)
@@ -148,9 +145,8 @@ namespace BartenderPrintClient.Droid
         /// </summary>
         override protected void AttachBaseContext(Android.Content.Context @base)
         {
-            var config = new Android.Content.Res.Configuration();
             float fontScale = 1;
-            config = new Android.Content.Res.Configuration(@base.Resources.Configuration);
+            var config = new Android.Content.Res.Configuration(@base.Resources.Configuration);
 
             if (config.FontScale >= 1.3f)
             {
@@ -164,7 +160,6 @@ namespace BartenderPrintClient.Droid
             // Resets every setting in this configuration to defaults, not only the font scale,
             // before the clamped scale is applied.
             config.SetToDefaults();
-            var b = config.FontScale;
             config.FontScale = fontScale;
 
 

@@ -431,12 +431,12 @@ namespace BartenderPrintClient.Droid
                     // by dots per inch, e.g. an X offset of 30 at 300 dpi gives 0.1 in. A zero
                     // resolution yields infinity or NaN in float math, not an exception.
                     float labelWidthInch = (float) printerDetails.DeviceCaps.LabelOriginalWidth;
-                    float top = (float) printerDetails.DeviceCaps.PhysicalOffsetX / (float) printerDetails.DeviceCaps.ResolutionX;
-                    float bottom = (float) printerDetails.DeviceCaps.PhysicalOffsetY / (float) printerDetails.DeviceCaps.ResolutionY;
+                    float offsetXInch = (float) printerDetails.DeviceCaps.PhysicalOffsetX / (float) printerDetails.DeviceCaps.ResolutionX;
+                    float offsetYInch = (float) printerDetails.DeviceCaps.PhysicalOffsetY / (float) printerDetails.DeviceCaps.ResolutionY;
 
                     // The X-derived value is passed twice and the Y-derived value once, after the
                     // width.
-                    sdkPrinterInfo.CustomPaperInfo = CustomPaperInfo.NewCustomRollPaper(sdkPrinterInfo.PrinterModel, Com.Rendatix.Ptouch.Sdk.Unit.Inch, labelWidthInch, top, top, bottom);
+                    sdkPrinterInfo.CustomPaperInfo = CustomPaperInfo.NewCustomRollPaper(sdkPrinterInfo.PrinterModel, Com.Rendatix.Ptouch.Sdk.Unit.Inch, labelWidthInch, offsetXInch, offsetXInch, offsetYInch);
                 }
 
                 // Device Capabilities
