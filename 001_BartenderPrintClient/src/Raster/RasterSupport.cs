@@ -100,7 +100,7 @@ namespace BartenderPrintClient.Raster
             // loop each line of bits
             for (var y = 0; y < _bitmap.Height; y++)
             {
-                var lineArray = new RasterBitmapLine(_bitmap.ColorSpace == BitmapColorSpace.Monochrome);
+                var line = new RasterBitmapLine(_bitmap.ColorSpace == BitmapColorSpace.Monochrome);
 
                 // process each pixel on the line
                 for (var x = 0; x < _bitmap.Width; x++)
@@ -114,7 +114,7 @@ namespace BartenderPrintClient.Raster
                             // A pixel with HSV value at or below 50 (on the 0 to 100 scale) becomes a black bit.
                             pixel.ToHsv(out var _, out var _, out var brightness);
                             var blackBit = brightness <= 50f;
-                            lineArray.Add(blackBit);
+                            line.Add(blackBit);
                             break;
                         case BitmapColorSpace.GrayScaled:
                             // Luma weights: pure white gives 255 and pure black gives 0.
@@ -123,20 +123,20 @@ namespace BartenderPrintClient.Raster
                             // Our bit patterns must be inverted for TSPL printers
                             if (_format == RasterFormat.Tspl)
                             {
-                                lineArray.Add((byte)(255f - grayScaled));
+                                line.Add((byte)(255f - grayScaled));
                             }
                             else
                             {
-                                lineArray.Add((byte)grayScaled);
+                                line.Add((byte)grayScaled);
                             }
                             break;
                         case BitmapColorSpace.Rgb:
-                            lineArray.Add(pixel.Red, pixel.Green, pixel.Blue);
+                            line.Add(pixel.Red, pixel.Green, pixel.Blue);
                             break;
                     }
                 }
 
-                allLines.Add(lineArray);
+                allLines.Add(line);
             }
 
             // Only RGB uses 3-byte pixel groups. Monochrome and grayscale are encoded byte by

@@ -23,22 +23,22 @@ namespace BartenderPrintClient.Models.Helpers
         public static List<SKBitmap> PdfToBitmaps(byte[] pdfBytes, Printer printer, bool highResolution = false, bool crop = true)
         {
             List<SKBitmap> result = new List<SKBitmap>();
-            MemoryStream doc2 = new MemoryStream(pdfBytes);
+            MemoryStream pdfStream = new MemoryStream(pdfBytes);
 
             EngineSettings engineSettings = new EngineSettings();
             engineSettings.MemoryAllocationMode = MemoryAllocationMode.ResourcesCacheSize;
-            using (Document doc = new Document(doc2, engineSettings))
+            using (Document doc = new Document(pdfStream, engineSettings))
             {
-                int f = highResolution ? 2 : 1;
+                int resolutionScale = highResolution ? 2 : 1;
 
-                double dpmX = printer.DeviceCaps.ResolutionX * f / 72.0;
-                double dpmY = printer.DeviceCaps.ResolutionY * f / 72.0;
+                double pixelsPerPointX = printer.DeviceCaps.ResolutionX * resolutionScale / 72.0;
+                double pixelsPerPointY = printer.DeviceCaps.ResolutionY * resolutionScale / 72.0;
 
                 for (int i = 0; i < doc.Pages.Count; i++)
                 {
                     Page page = doc.Pages[i];
-                    int w = (int)(page.Width * dpmX);
-                    int h = (int)(page.Height * dpmY);
+                    int w = (int)(page.Width * pixelsPerPointX);
+                    int h = (int)(page.Height * pixelsPerPointY);
 
                     byte[] dataBytes = page.RenderAsBytes(w, h, new RenderingSettings(), null);
 
@@ -281,9 +281,9 @@ namespace BartenderPrintClient.Models.Helpers
             {
                 using (var data = img.Encode(format, quality))
                 {
-                    var png = data.ToArray();
+                    var encoded = data.ToArray();
                     img.Dispose();
-                    return png;
+                    return encoded;
                 }
             }
         }
@@ -354,38 +354,38 @@ namespace BartenderPrintClient.Models.Helpers
             int bitmapBytesCount = (((w + 32 - 1) & ~(32 - 1)) / 8) * h;
             int hResolution = 0;
             int vResolution = 0;
-            int version = 2;
+            int colorsUsed = 2;
             int headInfoLen = 0x28;
             int palletteSize = 2;
             int size = 0x3E + bitmapBytesCount;
-            byte[] bitRev = new byte[] { 0x00, 0x00, 0x00, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };
+            byte[] palette = new byte[] { 0x00, 0x00, 0x00, 0xFF, 0xFF, 0xFF, 0xFF, 0xFF };
 
             // Calculate the size of a bitmap row in bytes
-            int rl = ((w + 32 - 1) & ~(32 - 1)) / 8;
+            int rowStride = ((w + 32 - 1) & ~(32 - 1)) / 8;
             var bmp = new byte[bitmapBytesCount];
 
             try
             {
-                mes.Write((ReadOnlySpan<byte>)(new byte[] { 0x42, 0x4D })); // BMP
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(size)));
-                mes.Write((ReadOnlySpan<byte>)(IntToWord(0x00)));
-                mes.Write((ReadOnlySpan<byte>)(IntToWord(0x00)));
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(0x3E)));
+                mes.Write(new byte[] { 0x42, 0x4D }); // BMP
+                mes.Write(IntToDWord(size));
+                mes.Write(IntToWord(0x00));
+                mes.Write(IntToWord(0x00));
+                mes.Write(IntToDWord(0x3E));
 
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(headInfoLen)));
+                mes.Write(IntToDWord(headInfoLen));
 
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(w)));
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(h)));
-                mes.Write((ReadOnlySpan<byte>)(IntToWord(0x01)));
-                mes.Write((ReadOnlySpan<byte>)(IntToWord(0x01)));
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(0x00)));
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(bitmapBytesCount)));
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(hResolution)));
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(vResolution)));
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(version)));
-                mes.Write((ReadOnlySpan<byte>)(IntToDWord(palletteSize)));
+                mes.Write(IntToDWord(w));
+                mes.Write(IntToDWord(h));
+                mes.Write(IntToWord(0x01));
+                mes.Write(IntToWord(0x01));
+                mes.Write(IntToDWord(0x00));
+                mes.Write(IntToDWord(bitmapBytesCount));
+                mes.Write(IntToDWord(hResolution));
+                mes.Write(IntToDWord(vResolution));
+                mes.Write(IntToDWord(colorsUsed));
+                mes.Write(IntToDWord(palletteSize));
 
-                mes.Write((ReadOnlySpan<byte>)bitRev);
+                mes.Write(palette);
 
                 // Iterate over the bitmap pixels and convert them into a monochrome bitmap
                 for (int y = 0; y < h; y++)
@@ -393,21 +393,21 @@ namespace BartenderPrintClient.Models.Helpers
                     for (int x = 0; x < w; x++)
                     {
                         SKColor pixel = bitmap.GetPixel(x, y);
-                        int bitNumber = 128 >> ((x) & 7);
+                        int bitMask = 128 >> ((x) & 7);
                         byte r = pixel.Red;
                         byte g = pixel.Green;
                         byte b = pixel.Blue;
                         byte a = pixel.Alpha;
-                        bool isBlack = a < darknessThreshold || (r + g + b) > (darknessThreshold * 3);
-                        if (isBlack)
+                        bool isLight = a < darknessThreshold || (r + g + b) > (darknessThreshold * 3);
+                        if (isLight)
                         {
-                            int rowNumber = (h - y - 1) * rl + (x >> 3);
-                            bmp[rowNumber] |= (byte)bitNumber;
+                            int byteIndex = (h - y - 1) * rowStride + (x >> 3);
+                            bmp[byteIndex] |= (byte)bitMask;
                         }
                     }
                 }
 
-                mes.Write((ReadOnlySpan<byte>)bmp);
+                mes.Write(bmp);
             }
             catch (Exception e)
             {

@@ -1,6 +1,7 @@
 using BartenderPrintClient.enums;
 using BartenderPrintClient.Models;
 using BartenderPrintClient.Models.Printers;
+using BartenderPrintClient.Raster.Pwg.enums;
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
@@ -32,7 +33,7 @@ namespace BartenderPrintClient.Raster.Urf
                 writer.Write((byte)bitmap.ColorSpace);      // bitmap format
                 writer.Write(GetUnirastColorSpace(bitmap.ColorSpace));
                 writer.Write((byte)0);                      // nope, not duplexing
-                writer.Write((byte)4);                      // quality
+                writer.Write((byte)PrintQualities.Normal);  // quality
                 writer.Write((uint) 0);                     // not used
                 writer.Write((uint) 0);                     // not used
 
@@ -58,14 +59,14 @@ namespace BartenderPrintClient.Raster.Urf
             switch (colorSpace)
             {
                 case BitmapColorSpace.GrayScaled:
-                    return (byte) 0;
+                    return 0;
 
                 case BitmapColorSpace.Rgb:
-                    return (byte) 1;
+                    return 1;
             }
 
             // Monochrome and any other value are written as 0, the same as grayscale.
-            return (byte) 0;
+            return 0;
         }
 
         /// <summary>
