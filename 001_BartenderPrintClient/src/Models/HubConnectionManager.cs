@@ -161,7 +161,7 @@ namespace BartenderPrintClient.Models
         /// </summary>
         public static async Task<byte[]> GetPdfData(SendPdfAction action)
         {
-            byte[] printerCodeData = null;
+            byte[] pdfData;
 
             var cancellationTokenSource = new CancellationTokenSource();
             var clientId = PrintRouterConnection.Current.GetClientId();
@@ -176,10 +176,10 @@ namespace BartenderPrintClient.Models
                         await printJobBuffer.WriteAsync(data, 0, data.Length);
                 }
 
-                printerCodeData = printJobBuffer.ToArray();
+                pdfData = printJobBuffer.ToArray();
             }
 
-            return printerCodeData;
+            return pdfData;
         }
 
         public static void RegisterCallbacks(HubConnectionInfo connectionInfo, Guid clientId)

@@ -432,8 +432,8 @@ namespace BartenderPrintClient.Models
                 // is still known and not ready; otherwise it stays in the cache.
                 foreach (var (guid, dev) in PrinterCarriersCacheDevMode)
                 {
-                    var find = printerCarriersConverted.FirstOrDefault(x => x.PrinterGuid == guid);
-                    if (find == null)
+                    var convertedPrinter = printerCarriersConverted.FirstOrDefault(x => x.PrinterGuid == guid);
+                    if (convertedPrinter == null)
                     {
                         var printerCarrier = PrinterCarriers.Find(x => x.PrinterGuid.ToString() == guid);
                         if (printerCarrier != null && !printerCarrier.IsReadyToUse)

@@ -324,7 +324,7 @@ namespace BartenderPrintClient.Models {
             Logger.Info(Tag, "Printers for RegisterClientV1: " + jsonPrinters);
             // The call is not awaited, so the log line after it does not confirm that the server
             // received it.
-            _currentHubConnectionInfo.Connection.InvokeAsync("RegisterClientV1", GetClientId(), 10000,
+            _currentHubConnectionInfo.Connection.InvokeAsync("RegisterClientV1", GetClientId(), HubConnectionManager.FEATURE_VERSION,
                 SystemApi.Current.GetLocation(), printers);
             Logger.Info(Tag, "Successfully updated hub with client info.");
         }

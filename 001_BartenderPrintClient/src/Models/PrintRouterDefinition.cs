@@ -225,21 +225,21 @@ namespace BartenderPrintClient.Models {
                 tasks.Add(Validator.CheckPrintRouterUrl(PrintRouterUrl));
             }
 
-            var networkErrors = tasks.ToArray();
+            var reachabilityChecks = tasks.ToArray();
             //Checking network response
-            await Task.WhenAll(networkErrors);
+            await Task.WhenAll(reachabilityChecks);
 
             //Checking if the printrouter is available
-            if (!networkErrors[0].Result) {
+            if (!reachabilityChecks[0].Result) {
                 errors.Add(PrintRouterValidationError.UrlIsNotAvailable);
             }
 
             //Checking if the printcontroller is available (the second task)
-            if (tasks.Count > 1 && !networkErrors[1].Result) {
+            if (tasks.Count > 1 && !reachabilityChecks[1].Result) {
                 
                 if (PrintRouterUrlSetByUser) {
                     errors.Add(PrintRouterValidationError.PrintRouterUrlIsNotAvailable);
-                } else if (networkErrors[0].Result) {
+                } else if (reachabilityChecks[0].Result) {
                     //If the user hasn't set a printrouter url,
                     //and the url works, this url is just a suggestion, but not required
                     //the user must set a printrouter url.

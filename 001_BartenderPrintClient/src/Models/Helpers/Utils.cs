@@ -15,10 +15,10 @@ namespace BartenderPrintClient.Models.Helpers
 
         public static bool StringToDouble(string value, out double result)
         {
-            var getLocale = System.Globalization.CultureInfo.CurrentUICulture;
+            var uiCulture = System.Globalization.CultureInfo.CurrentUICulture;
             var separatorFromOS = DependencyService.Get<ICrossPlatformHelper>().GetDecimalSeparator();
-            var separatorFromCurrentLocale = getLocale.NumberFormat.NumberDecimalSeparator[0];
-            var newNumberFormat = getLocale.NumberFormat;
+            var separatorFromCurrentLocale = uiCulture.NumberFormat.NumberDecimalSeparator[0];
+            var numberFormat = uiCulture.NumberFormat;
 
             // Check if the user typed different separator then the one of the current local
             if (separatorFromOS != separatorFromCurrentLocale)
@@ -26,15 +26,15 @@ namespace BartenderPrintClient.Models.Helpers
                 value = value.Replace(separatorFromOS, separatorFromCurrentLocale);
             }
 
-            return double.TryParse(value, System.Globalization.NumberStyles.Any, newNumberFormat, out result);
+            return double.TryParse(value, System.Globalization.NumberStyles.Any, numberFormat, out result);
         }
 
         public static bool StringToFloat(string value, out float result)
         {
-            var getLocale = System.Globalization.CultureInfo.CurrentUICulture;
+            var uiCulture = System.Globalization.CultureInfo.CurrentUICulture;
             var separatorFromOS = DependencyService.Get<ICrossPlatformHelper>().GetDecimalSeparator();
-            var separatorFromCurrentLocale = getLocale.NumberFormat.NumberDecimalSeparator[0];
-            var newNumberFormat = getLocale.NumberFormat;
+            var separatorFromCurrentLocale = uiCulture.NumberFormat.NumberDecimalSeparator[0];
+            var numberFormat = uiCulture.NumberFormat;
 
             // Check if the user typed different separator then the one of the current local
             if (separatorFromOS != separatorFromCurrentLocale)
@@ -42,17 +42,17 @@ namespace BartenderPrintClient.Models.Helpers
                 value = value.Replace(separatorFromOS, separatorFromCurrentLocale);
             }
 
-            return float.TryParse(value, System.Globalization.NumberStyles.Any, newNumberFormat, out result);
+            return float.TryParse(value, System.Globalization.NumberStyles.Any, numberFormat, out result);
         }
 
         public static string FloatToString(float value)
         {
-            var getLocale = System.Globalization.CultureInfo.CurrentUICulture;
+            var uiCulture = System.Globalization.CultureInfo.CurrentUICulture;
             var separatorFromOS = DependencyService.Get<ICrossPlatformHelper>().GetDecimalSeparator();
-            var separatorFromCurrentLocale = getLocale.NumberFormat.NumberDecimalSeparator[0];
-            var newNumberFormat = getLocale.NumberFormat;
+            var separatorFromCurrentLocale = uiCulture.NumberFormat.NumberDecimalSeparator[0];
+            var numberFormat = uiCulture.NumberFormat;
 
-            var floatStr = value.ToString(newNumberFormat);
+            var floatStr = value.ToString(numberFormat);
 
             if (separatorFromOS != separatorFromCurrentLocale)
             {
@@ -64,19 +64,19 @@ namespace BartenderPrintClient.Models.Helpers
 
         public static string IntToString(int value)
         {
-            var getLocale = System.Globalization.CultureInfo.CurrentUICulture;
-            var newNumberFormat = getLocale.NumberFormat;
+            var uiCulture = System.Globalization.CultureInfo.CurrentUICulture;
+            var numberFormat = uiCulture.NumberFormat;
 
-            var intStr = value.ToString(newNumberFormat);
+            var intStr = value.ToString(numberFormat);
 
             return intStr;
         }
 
         public static bool StringToInt(string value, out int result)
         {
-            var getLocale = System.Globalization.CultureInfo.CurrentUICulture;
+            var uiCulture = System.Globalization.CultureInfo.CurrentUICulture;
 
-            return int.TryParse(value, System.Globalization.NumberStyles.Any, getLocale, out result);
+            return int.TryParse(value, System.Globalization.NumberStyles.Any, uiCulture, out result);
         }
 
         public static double InchToMillimeters(double inch)
@@ -113,8 +113,8 @@ namespace BartenderPrintClient.Models.Helpers
             byte[] bytes = new byte[hex.Length / 2];
             var hexValue = new int[] { 0x00, 0x01, 0x02, 0x03, 0x04, 0x05, 0x06, 0x07, 0x08, 0x09, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x0A, 0x0B, 0x0C, 0x0D, 0x0E, 0x0F };
 
-            int x = 0, i = 0;
-            for (i = 0; i < hex.Length; i += 2, x += 1)
+            int x = 0;
+            for (int i = 0; i < hex.Length; i += 2, x += 1)
             {
                 bytes[x] = (byte)(hexValue[char.ToUpper(hex[i + 0]) - '0'] << 4 | hexValue[char.ToUpper(hex[i + 1]) - '0']);
             }

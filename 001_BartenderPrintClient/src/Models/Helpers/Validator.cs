@@ -27,7 +27,6 @@ namespace BartenderPrintClient.Models.Helpers
             // Delete spaces on the beginning and the end of the string
             address = address.Trim();
 
-            bool IsHost = false;
             // The pattern only admits digit groups joined by dots; the part count is checked
             // below.
             bool IsIpV4 = Regex.IsMatch(address, @"^(\d{1,3}\.)+(\d{1,3})$");
@@ -86,7 +85,7 @@ namespace BartenderPrintClient.Models.Helpers
             }
 
             // Check for a string of letters, numbers and '_', '-', '.' (but starts with a letter and does not end with a '-', _, ., for example "localhost")
-            IsHost = Regex.IsMatch(address, @"^[a-zA-Z]+([a-zA-Z0-9_.-]+[a-zA-Z]+)?$");
+            bool IsHost = Regex.IsMatch(address, @"^[a-zA-Z]+([a-zA-Z0-9_.-]+[a-zA-Z]+)?$");
             if (!IsHost)
                 return null;
             else

@@ -13,7 +13,7 @@ using BartenderPrintClient.Interfaces;
 using BartenderPrintClient.Models.Helpers;
 using BartenderPrintClient.Models.Printers.Discoverer;
 using BartenderPrintClient.Resources;
-using ClientId = BarTender.Services.Printing.Common.Capabilities.ClientEnviroment;
+using ClientEnvironment = BarTender.Services.Printing.Common.Capabilities.ClientEnviroment;
 using LabelSize = BartenderPrintClient.Models.Printers.Helpers.LabelSize;
 using PrintCapabilities = BartenderPrintClient.Models.Printers.Helpers.PrintCapabilities;
 using CapabilitiesPrinter = BarTender.Services.Printing.Common.Capabilities.Printer;
@@ -118,7 +118,7 @@ namespace BartenderPrintClient.Models.Printers
                 Name = Printer.Name,
                 ModelName = modelName,                
                 Connection = this.Printer.Connection.ConvertForPrintController(),
-                Client = new ClientId
+                Client = new ClientEnvironment
                 {
                     ID = PrintRouterConnection.Current.GetClientId().ToString(),
                     FQDName = PrintRouterConnection.Current.GetMachineFqdn(),

@@ -269,10 +269,10 @@ namespace BartenderPrintClient.Models.Queue
 				}
 				else if (!string.IsNullOrWhiteSpace(action.FilePath))
 				{
-					var printCodeData = await HubConnectionManager.GetPdfData(action);
+					var pdfData = await HubConnectionManager.GetPdfData(action);
 
-					var bytes = PreparePageData(this.JobRequest, printCodeData);
-					printCodeData = null;
+					var bytes = PreparePageData(this.JobRequest, pdfData);
+					pdfData = null;
 
 					bool bSuccess = bytes.Count > 0;
 					result = bSuccess ? PrintJobStatus.Success : PrintJobStatus.UnableToPrint;

@@ -28,7 +28,7 @@ namespace BartenderPrintClient.Models.Queue
         private PrintJob _currentPrintJob;
         public bool _isPrintingStop = false;
 
-        private string _stopPrintJobIds;
+        private string _stoppedPrintJobId;
 
         /// <summary>
         /// Chunks of the job most recently stopped are dropped, so late chunks cannot bring it back
@@ -38,7 +38,7 @@ namespace BartenderPrintClient.Models.Queue
         {
             lock (_lock)
             {
-                if (_stopPrintJobIds == printJobInfo.PrintJobId)
+                if (_stoppedPrintJobId == printJobInfo.PrintJobId)
                 {
                     return;
                 }
@@ -196,7 +196,7 @@ namespace BartenderPrintClient.Models.Queue
             {
                 WebViewModel._isPrintingStop = true;
                 _currentPrintJob.Stop();
-                _stopPrintJobIds = _currentPrintJob.PrintJobId;
+                _stoppedPrintJobId = _currentPrintJob.PrintJobId;
             }
 
             Clear();

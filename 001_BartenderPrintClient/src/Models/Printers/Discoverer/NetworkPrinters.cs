@@ -103,12 +103,12 @@ namespace BartenderPrintClient.Models.Printers.Discoverer
                             if (!(port == 631 && printer.Connection.ConnectionType == ConnectionTypes.Network))
                                 if (port == 9100 || port == 631)
                                 {
-                                    var checkSum = printer.Connection.GetHash();
+                                    var connectionHash = printer.Connection.GetHash();
                                     // TryAdd keeps an existing remembered entry and its
                                     // NotDiscoveredTimes counter, and does not replace it with the
                                     // fresh announcement.
-                                    expectedNetworkPrinters.TryAdd(checkSum, printer);
-                                    var alreadyDiscovered = printers.Find(x => x.ConnectionHash == checkSum);
+                                    expectedNetworkPrinters.TryAdd(connectionHash, printer);
+                                    var alreadyDiscovered = printers.Find(x => x.ConnectionHash == connectionHash);
                                     if (alreadyDiscovered == null)
                                     {
                                         var carrier = DiscoveredPrinterToPrinterCarrier(printer);
@@ -423,20 +423,20 @@ namespace BartenderPrintClient.Models.Printers.Discoverer
             if (text == null)
                 return new Dictionary<string, DiscoveredPrinter>();
 
-            var list = JsonConvert.DeserializeObject<Dictionary<string, DiscoveredPrinter>>(text);
-            if (list == null)
+            var expectedPrinters = JsonConvert.DeserializeObject<Dictionary<string, DiscoveredPrinter>>(text);
+            if (expectedPrinters == null)
                 return new Dictionary<string, DiscoveredPrinter>();
 
-            return list;
+            return expectedPrinters;
         }
 
-        private Dictionary<string, DiscoveredPrinter> SaveAllExpectedNetworkPrinters(Dictionary<string, DiscoveredPrinter> list)
+        private Dictionary<string, DiscoveredPrinter> SaveAllExpectedNetworkPrinters(Dictionary<string, DiscoveredPrinter> expectedPrinters)
         {
             // Entries missed 100 or more times in a row are dropped both from storage and from the
             // returned dictionary.
-            var filteredList = list.Where(x => x.Value.NotDiscoveredTimes < 100).ToDictionary(x => x.Key, x => x.Value);
-            Preferences.Set("EXPECTED_DISCOVERED_PRINTERS", JsonConvert.SerializeObject(filteredList));
-            return filteredList;
+            var keptPrinters = expectedPrinters.Where(x => x.Value.NotDiscoveredTimes < 100).ToDictionary(x => x.Key, x => x.Value);
+            Preferences.Set("EXPECTED_DISCOVERED_PRINTERS", JsonConvert.SerializeObject(keptPrinters));
+            return keptPrinters;
         }
     }
 }

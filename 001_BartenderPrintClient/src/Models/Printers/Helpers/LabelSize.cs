@@ -44,9 +44,9 @@ namespace BartenderPrintClient.Models.Printers.Helpers
                 width = width / 25.4f;
                 height = height / 25.4f;
             }
-            var hr = highResolution ? 2 : 1;
-            var widthInPixels = (int)(width * resolutionX * hr);
-            var heightInPixels = (int)(height * resolutionY * hr);
+            var resolutionScale = highResolution ? 2 : 1;
+            var widthInPixels = (int)(width * resolutionX * resolutionScale);
+            var heightInPixels = (int)(height * resolutionY * resolutionScale);
             return new [] { widthInPixels, heightInPixels };
         }
 

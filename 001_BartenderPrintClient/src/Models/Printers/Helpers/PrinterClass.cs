@@ -40,8 +40,8 @@ public abstract class PrinterClass : IPrinterClass
 		printer.DeviceCaps.PhysicalOffsetX = 0;
 		printer.DeviceCaps.PhysicalOffsetY = 0;
 		// Dots are inches times dpi, e.g. 4 in at 203 dpi gives 812.
-		printer.DeviceCaps.PhysicalWidth = Convert.ToInt32(sizes.WidthInches * (double)sizes.ResolutionX);
-		printer.DeviceCaps.PhysicalHeight = Convert.ToInt32(sizes.HeightInches * (double)sizes.ResolutionY);
+		printer.DeviceCaps.PhysicalWidth = Convert.ToInt32(sizes.WidthInches * sizes.ResolutionX);
+		printer.DeviceCaps.PhysicalHeight = Convert.ToInt32(sizes.HeightInches * sizes.ResolutionY);
 		printer.DeviceCaps.SizeX = sizes.WidthMillimeters;
 		printer.DeviceCaps.SizeY = sizes.HeightMillimeters;
 		printer.DeviceCaps.LabelOrientation = sizes.Orientation;
@@ -96,11 +96,9 @@ public abstract class PrinterClass : IPrinterClass
 		}
 		else
 		{
-			string widthWithUnit = printer.LabelSize.GetWidthWithUnit();
-			string heightWithUnit = printer.LabelSize.GetHeightWithUnit();
 			// Limits are in hundredths of a millimetre, from half the label up to twice the label:
 			// 2 in gives 254 to 1016.
-			printCapabilities.PaperSizeLimits = new MediaSizeLimits(Convert.ToInt32((double)printer.DeviceCaps.LabelOriginalWidth * 127.0), Convert.ToInt32((double)printer.DeviceCaps.LabelOriginalWidth * 254.0), Convert.ToInt32((double)printer.DeviceCaps.LabelOriginalHeight * 127.0), Convert.ToInt32((double)printer.DeviceCaps.LabelOriginalHeight * 254.0));
+			printCapabilities.PaperSizeLimits = new MediaSizeLimits(Convert.ToInt32(printer.DeviceCaps.LabelOriginalWidth * 127.0), Convert.ToInt32(printer.DeviceCaps.LabelOriginalWidth * 254.0), Convert.ToInt32(printer.DeviceCaps.LabelOriginalHeight * 127.0), Convert.ToInt32(printer.DeviceCaps.LabelOriginalHeight * 254.0));
 		}
 		// Any printer-specific limit from PaperSizeLimits.ByPrinter replaces the computed one.
 		MediaSizeLimits mediaSizeLimits = PaperSizeLimits.ByPrinter(printer);

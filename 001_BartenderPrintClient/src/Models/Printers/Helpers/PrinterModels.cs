@@ -40,9 +40,9 @@ public class PrinterModels
 		{
 			return;
 		}
-		string text = "SupportedModels.json";
+		string resourceFileName = "SupportedModels.json";
 		Assembly assembly = typeof(DiscoveringPage).GetTypeInfo().Assembly;
-		Stream manifestResourceStream = assembly.GetManifestResourceStream(assembly.GetName().Name + "." + text);
+		Stream manifestResourceStream = assembly.GetManifestResourceStream(assembly.GetName().Name + "." + resourceFileName);
 		if (manifestResourceStream != null)
 		{
 			// The dictionary is created before parsing, so a parse error leaves it partly filled
@@ -51,15 +51,15 @@ public class PrinterModels
 			try
 			{
 				using StreamReader streamReader = new StreamReader(manifestResourceStream);
-				string value = streamReader.ReadToEnd();
-				modelList = JsonConvert.DeserializeObject<List<SupportedModel>>(value);
-				Dictionary<string, List<SupportedModel>> dictionary = modelList.GroupBy((SupportedModel model) => model.manufacturer).ToDictionary((IGrouping<string, SupportedModel> gdc) => gdc.Key, (IGrouping<string, SupportedModel> gdc) => gdc.ToList());
+				string json = streamReader.ReadToEnd();
+				modelList = JsonConvert.DeserializeObject<List<SupportedModel>>(json);
+				Dictionary<string, List<SupportedModel>> dictionary = modelList.GroupBy((SupportedModel model) => model.manufacturer).ToDictionary((IGrouping<string, SupportedModel> group) => group.Key, (IGrouping<string, SupportedModel> group) => group.ToList());
 				foreach (KeyValuePair<string, List<SupportedModel>> item in dictionary)
 				{
 					// A duplicate model name under one manufacturer throws here, and the catch
 					// then drops that manufacturer and any after it.
-					Dictionary<string, SupportedModel> value2 = item.Value.ToDictionary((SupportedModel gdc) => gdc.model, (SupportedModel gdc) => gdc);
-					models.Add(item.Key, value2);
+					Dictionary<string, SupportedModel> modelsByName = item.Value.ToDictionary((SupportedModel model) => model.model, (SupportedModel model) => model);
+					models.Add(item.Key, modelsByName);
 				}
 			}
 			catch (Exception ex)
