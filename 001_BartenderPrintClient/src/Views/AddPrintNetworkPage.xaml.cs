@@ -44,7 +44,7 @@ namespace BartenderPrintClient.Views
 
         private float heightVal, widthVal;
 
-        private bool returnHeightSizeError, returnWidthSizeError, returnIpFormatValidationError;
+        private bool isHeightSizeValid, isWidthSizeValid, isIpFormatValid;
 
         private double width, height;
 
@@ -311,7 +311,7 @@ namespace BartenderPrintClient.Views
 
             if (senderElement.ClassId == "txtHeight")
             {
-                returnHeightSizeError = true;
+                isHeightSizeValid = true;
 
                 if (isHeightValid)
                 {
@@ -320,17 +320,17 @@ namespace BartenderPrintClient.Views
                         // Chooses the singular unit word for a limit of 1, e.g. "1 inch", and the
                         // plural otherwise, e.g. "20 millimeters".
                         SetHeight(txtHeight.Text, Txt_Height_cant_be_less + minSize + " " + (minSize > 1 ? sizeText : sizeTextSingular));
-                        returnHeightSizeError = false;
+                        isHeightSizeValid = false;
                     }
                     else if (heightVal > maxSize)
                     {
                         SetHeight(txtHeight.Text, Txt_Height_cant_be_higher + maxSize + " " + (maxSize > 1 ? sizeText : sizeTextSingular));
-                        returnHeightSizeError = false;
+                        isHeightSizeValid = false;
                     }
                     else if (heightValidate.EndsWith("."))
                     {
                         SetHeight(txtHeight.Text, Txt_Incorrect_format);
-                        returnHeightSizeError = false;
+                        isHeightSizeValid = false;
                     }
                     else
                     {
@@ -340,35 +340,35 @@ namespace BartenderPrintClient.Views
                 else if (string.IsNullOrWhiteSpace(txtHeight.Text))
                 {
                     SetHeight(txtHeight.Text, Txt_Fill_the_fields);
-                    returnHeightSizeError = false;
+                    isHeightSizeValid = false;
                 }
                 else
                 {
                     SetHeight(txtHeight.Text, Txt_Incorrect_format);
-                    returnHeightSizeError = false;
+                    isHeightSizeValid = false;
                 }
             }
 
             if (senderElement.ClassId == "txtWidth")
             {
-                returnWidthSizeError = true;
+                isWidthSizeValid = true;
 
                 if (isWidthValid)
                 {
                     if (widthVal < minSize)
                     {
                         SetWidth(txtWidth.Text, Txt_Width_cant_be_less + minSize + " " + (minSize > 1 ? sizeText : sizeTextSingular));
-                        returnWidthSizeError = false;
+                        isWidthSizeValid = false;
                     }
                     else if (widthVal > maxSize)
                     {
                         SetWidth(txtWidth.Text, Txt_Width_cant_be_higher + maxSize + " " + (maxSize > 1 ? sizeText : sizeTextSingular));
-                        returnWidthSizeError = false;
+                        isWidthSizeValid = false;
                     }
                     else if (widthValidate.EndsWith("."))
                     {
                         SetWidth(txtWidth.Text, Txt_Incorrect_format);
-                        returnWidthSizeError = false;
+                        isWidthSizeValid = false;
                     }
                     else
                     {
@@ -378,18 +378,18 @@ namespace BartenderPrintClient.Views
                 else if (string.IsNullOrWhiteSpace(txtWidth.Text))
                 {
                     SetWidth(txtWidth.Text, Txt_Fill_the_fields);
-                    returnWidthSizeError = false;
+                    isWidthSizeValid = false;
                 }
                 else
                 {
                     SetWidth(txtWidth.Text, Txt_Incorrect_format);
-                    returnWidthSizeError = false;
+                    isWidthSizeValid = false;
                 }
             }
 
             if (senderElement.ClassId == "ipAddressEntry")
             {
-                returnIpFormatValidationError = true;
+                isIpFormatValid = true;
                 // On success the normalized host or address replaces what the user typed.
                 var correctIp = Validator.GetCorrectIpOrHost(ipAddressEntry.Text);
 
@@ -397,7 +397,7 @@ namespace BartenderPrintClient.Views
                 {
                     var message = string.IsNullOrWhiteSpace(ipAddressEntry.Text) ? Txt_Fill_the_fields : Txt_Format_Error;
                     SetHostname(ipAddressEntry.Text, message);
-                    returnIpFormatValidationError = false;
+                    isIpFormatValid = false;
                 }
                 else
                 {
@@ -407,21 +407,20 @@ namespace BartenderPrintClient.Views
         }
 
         /// <summary>
-        /// Returns true when every check passes and false when any fails; the variable name reads
-        /// the other way round.
+        /// Returns true when every check passes and false when any fails.
         /// </summary>
         private bool ValidateEntries()
         {
             ResetErrors();
 
-            bool hasErrors = true;
+            bool isValid = true;
 
             // Only emptiness is checked here; the address format comes from the flag set by the
             // live check.
             if (string.IsNullOrWhiteSpace(ipAddressEntry.Text))
             {
                 SetHostname(ipAddressEntry.Text, Txt_Fill_the_fields);
-                hasErrors = false;
+                isValid = false;
             }
 
             // An empty port is allowed. It becomes 0 when saving, while a typed port must lie in
@@ -436,7 +435,7 @@ namespace BartenderPrintClient.Views
                 if (port < 1 || port > 65535)
                 {
                     SetPort(portNameEntry.Text, Txt_Port_Error);
-                    hasErrors = false;
+                    isValid = false;
                 }
             }
 
@@ -444,7 +443,7 @@ namespace BartenderPrintClient.Views
             {
                 SetManufacturerName("", Txt_Select_Maufacturer);
                 scrollView.ScrollToAsync(Manufacturer, ScrollToPosition.MakeVisible, false);
-                hasErrors = false;
+                isValid = false;
             }
 
             // Model is required only once a manufacturer is chosen, so a missing manufacturer
@@ -455,7 +454,7 @@ namespace BartenderPrintClient.Views
                 {
                     SetModelName("", Txt_Select_Model);
                     scrollView.ScrollToAsync(Model, ScrollToPosition.MakeVisible, false);
-                    hasErrors = false;
+                    isValid = false;
                 }
             }
 
@@ -464,7 +463,7 @@ namespace BartenderPrintClient.Views
                 WidthError.Text = Txt_Fill_the_fields;
                 WidthError.IsVisible = true;
                 SetErrorEntry(txtWidth);
-                hasErrors = false;
+                isValid = false;
             }
 
             if (string.IsNullOrWhiteSpace(txtHeight.Text))
@@ -472,17 +471,17 @@ namespace BartenderPrintClient.Views
                 HeightError.Text = Txt_Fill_the_fields;
                 HeightError.IsVisible = true;
                 SetErrorEntry(txtHeight);
-                hasErrors = false;
+                isValid = false;
             }
 
             // The flags start false, so a size or address field that was never checked blocks
             // saving until its check runs.
-            if (!returnWidthSizeError || !returnHeightSizeError || !returnIpFormatValidationError)
+            if (!isWidthSizeValid || !isHeightSizeValid || !isIpFormatValid)
             {
-                hasErrors = false;
+                isValid = false;
             }
 
-            return hasErrors;
+            return isValid;
         }
 
         private async void Click_Cancel(object sender, EventArgs e)
@@ -697,20 +696,20 @@ namespace BartenderPrintClient.Views
                             }
                             else
                             {
-                                float size1, size2;
-                                size1 = widthVal;
-                                size2 = heightVal;
+                                float widthMm, heightMm;
+                                widthMm = widthVal;
+                                heightMm = heightVal;
 
                                 // Centimetres are converted to millimetres, e.g. 5 × 7.5 cm
                                 // becomes 50 × 75 mm. This page itself only offers inches and
                                 // millimetres.
                                 if (_unitType == UnitTypes.Centimeters)
                                 {
-                                    size1 *= 10;
-                                    size2 *= 10;
+                                    widthMm *= 10;
+                                    heightMm *= 10;
                                 }
 
-                                sizes.AddSizeMillimeters(size1, size2);
+                                sizes.AddSizeMillimeters(widthMm, heightMm);
                             }
                             printerCarrier.ManualPrinter = true;
                             UnknownPrinters.Current.PreparePrinter(printerCarrier, sizes);
@@ -765,10 +764,10 @@ namespace BartenderPrintClient.Views
         private async void TapGestureRecognizer_OpenManufacturerDialogAsync(object sender, EventArgs e)
         {
             // A null result means the picker was dismissed, and nothing changes.
-            var res = new PickerStringDialog(Manufacturers);
+            var pickerDialog = new PickerStringDialog(Manufacturers);
 
             string text;
-            if ((text = await res.Show()) != null)
+            if ((text = await pickerDialog.Show()) != null)
             {
                 SetManufacturerName(text);
 
@@ -792,9 +791,9 @@ namespace BartenderPrintClient.Views
             // Manufacturer.Text equals the selection here, because placeholder text only appears
             // when no manufacturer is chosen, and that case returns above.
             var models = PrinterModels.Current.GetModels(Manufacturer.Text);
-            var res = new PickerStringDialog(models);
+            var pickerDialog = new PickerStringDialog(models);
             string text;
-            if ((text = await res.Show()) != null)
+            if ((text = await pickerDialog.Show()) != null)
             {
                 SetModelName(text);
             }

@@ -264,10 +264,10 @@ namespace BartenderPrintClient.Views
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        var printRouterDefinition =
+                        var printRouterDefinitions =
                             new ObservableCollection<PrintRouterDefinition>(Settings.Current
                                 .PrintRouterDefinitions);
-                        if (printRouterDefinition.Count() == 0)
+                        if (printRouterDefinitions.Count() == 0)
                         {
                             ScreenController.Current.EnableWebViewTab(false);
                         }
@@ -333,7 +333,7 @@ namespace BartenderPrintClient.Views
                         hybridWebView.VerticalOptions = LayoutOptions.FillAndExpand;
 
                         Stl.Children.Add(hybridWebView);
-                        string url = PrintRouterConnection.Current.CurrentPrintRouterDefinition?.URL?.Trim().ToString();
+                        string url = PrintRouterConnection.Current.CurrentPrintRouterDefinition?.URL?.Trim();
                         hybridWebView.Uri = url;
                         _currentURL = url;
                         _navigationInProgress = false;
@@ -539,8 +539,8 @@ namespace BartenderPrintClient.Views
             // but the general connection check passes.
             if (e == null || e.Result != WebNavigationResult.Success)
             {
-                var errorOK = await checkPPConnection();
-                if (errorOK)
+                var isPortalReachable = await checkPPConnection();
+                if (isPortalReachable)
                 {
                     return;
                 }
@@ -698,12 +698,12 @@ namespace BartenderPrintClient.Views
 
                 if (!isDownloading)
                 {
-                    var ok = (e.Url.Contains("Wizard") && e.Url.Contains("bartendercloud.com")) ? true : false;
+                    var isCloudWizardPage = e.Url.Contains("Wizard") && e.Url.Contains("bartendercloud.com");
 
                     // Only the first Navigating of a navigation moves _currentURL into
                     // _previousURl. Blank pages, analytics and consent frames, and the wizard
                     // pages matched above are never recorded.
-                    if (!_navigationInProgress && !e.Url.Contains("about:blank") && !e.Url.Contains("https://vars.hotjar.com/") && !e.Url.Contains("https://consentcdn.cookiebot.com/sdk/bc-v4.min.html") && !ok)
+                    if (!_navigationInProgress && !e.Url.Contains("about:blank") && !e.Url.Contains("https://vars.hotjar.com/") && !e.Url.Contains("https://consentcdn.cookiebot.com/sdk/bc-v4.min.html") && !isCloudWizardPage)
                     {
                         _previousURl = _currentURL;
                         _currentURL = e.Url;

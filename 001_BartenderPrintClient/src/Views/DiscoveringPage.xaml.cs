@@ -311,19 +311,19 @@ namespace BartenderPrintClient.Views
 
         private async void CheckBox_CheckedChanged(object sender, CheckedChangedEventArgs e)
         {
-            CheckBox b = (CheckBox)sender;
-            var p = (b.BindingContext as PrinterCarrier);
+            CheckBox checkBox = (CheckBox)sender;
+            var printer = (checkBox.BindingContext as PrinterCarrier);
             // The checkbox also fires when a binding updates IsChecked, so nothing happens when
             // the model already matches the control. This also stops the reset below from looping.
-            if (p == null || p.IsChecked == b.IsChecked) return;
-            if (b.IsChecked)
+            if (printer == null || printer.IsChecked == checkBox.IsChecked) return;
+            if (checkBox.IsChecked)
             {
-                if (p.IsPrinterConfigured)
+                if (printer.IsPrinterConfigured)
                 {
-                    p.IsChecked = true;
-                    p.OnPropertyChanged("IsCheckedValue");
-                    p.OnPropertyChanged("PrinterTextStatus");
-                    p.Save();
+                    printer.IsChecked = true;
+                    printer.OnPropertyChanged("IsCheckedValue");
+                    printer.OnPropertyChanged("PrinterTextStatus");
+                    printer.Save();
                     UpdateCheckPrinters();
                 }
                 else
@@ -340,16 +340,16 @@ namespace BartenderPrintClient.Views
                         }
                     };
 
-                    MessagingCenter.Send<object, object[]>(this, "OpenPrinterEditPage", new object[] { p, false });
-                    b.IsChecked = false;
+                    MessagingCenter.Send<object, object[]>(this, "OpenPrinterEditPage", new object[] { printer, false });
+                    checkBox.IsChecked = false;
                 }
             }
             else
             {
-                p.IsChecked = false;
-                p.OnPropertyChanged("IsCheckedValue");
-                p.OnPropertyChanged("PrinterTextStatus");
-                p.Save();
+                printer.IsChecked = false;
+                printer.OnPropertyChanged("IsCheckedValue");
+                printer.OnPropertyChanged("PrinterTextStatus");
+                printer.Save();
                 UpdateCheckPrinters();
             }
         }
@@ -381,9 +381,9 @@ namespace BartenderPrintClient.Views
                     return;
                 }
                 listView.IsEnabled = false; // disable item click effect
-                var p = (((Grid)sender).BindingContext as PrinterCarrier);
+                var printer = (((Grid)sender).BindingContext as PrinterCarrier);
                 Grid gridSender = (Grid)sender;
-                if (p != null)
+                if (printer != null)
                 {
                     StackLayout gridSenderStackLayout = gridSender.FindByName<StackLayout>("StackLabel");
                     BodyLabel gridSenderStackLayoutLabelConnected = gridSenderStackLayout.FindByName<BodyLabel>("LabelConnected");
@@ -408,7 +408,7 @@ namespace BartenderPrintClient.Views
                         }
                     };
 
-                    MessagingCenter.Send<object, object[]>(this, "OpenPrinterEditPage", new object[] { p, false });
+                    MessagingCenter.Send<object, object[]>(this, "OpenPrinterEditPage", new object[] { printer, false });
                 }
             }
             catch (Exception err)

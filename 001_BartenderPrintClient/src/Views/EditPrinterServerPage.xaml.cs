@@ -117,8 +117,7 @@ namespace BartenderPrintClient.Views
             editPrintRoute.SetPrintRouterUrl(portalPrintUrl.Text, vm.IsPrintRouteNeeded);
             // Every field is validated together, but only the flags of the field that raised the
             // event are reset and set below, so errors on the other fields stay as last shown.
-            var validation = await editPrintRoute.Validate();
-            var errors = validation;
+            var errors = await editPrintRoute.Validate();
             // Flags are cleared before the loop because a field can have several errors, and each
             // case only ever sets flags to true.
             if (entry.ClassId == "serverNameEntry")

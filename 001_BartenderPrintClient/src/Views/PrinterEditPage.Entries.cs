@@ -34,7 +34,7 @@ namespace BartenderPrintClient.Views
             // Clears old error labels first, so a field fixed since the last attempt no longer
             // shows an error.
             ResetErrors();
-            bool validate = true;
+            bool isValid = true;
 
             widthValidate = txtWidth.Text;
             heightValidate = txtHeight.Text;
@@ -52,7 +52,7 @@ namespace BartenderPrintClient.Views
                 scrollView.ScrollToAsync(Manufacturer, ScrollToPosition.Start, false);
 
 
-                validate = false;
+                isValid = false;
             }
             // The model error is shown only once a manufacturer is chosen, so an empty form shows
             // one error at a time.
@@ -60,17 +60,17 @@ namespace BartenderPrintClient.Views
             {
                 SetModelName("", LocalizationResources.Txt_Select_Model);
                 scrollView.ScrollToAsync(Model, ScrollToPosition.Start, false);
-                validate = false;
+                isValid = false;
             }
             if (string.IsNullOrWhiteSpace(txtWidth.Text))
             {
                 SetWidth("", LocalizationResources.Txt_Fill_the_fields);
-                validate = false;
+                isValid = false;
             }
             if (string.IsNullOrWhiteSpace(txtHeight.Text))
             {
                 SetHeight("", LocalizationResources.Txt_Fill_the_fields);
-                validate = false;
+                isValid = false;
             }
 
             if (_printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Bluetooth) //Validation for network printers
@@ -78,7 +78,7 @@ namespace BartenderPrintClient.Views
                 if (string.IsNullOrWhiteSpace(ipAddressEntry.Text))
                 {
                     SetHostname("", LocalizationResources.Txt_Fill_the_fields);
-                    validate = false;
+                    isValid = false;
                 }
                 // An empty port passes this check. A port that is filled in must be a whole number
                 // from 1 to 65535, the TCP port range. For example, "0", "65536" and "80a" are all
@@ -86,7 +86,7 @@ namespace BartenderPrintClient.Views
                 if (!string.IsNullOrWhiteSpace(portNameEntry.Text) && (!int.TryParse(portNameEntry.Text, out int port) || port <= 0 || port > 65535))
                 {
                     SetPort(portNameEntry.Text, LocalizationResources.Txt_Port_Error);
-                    validate = false;
+                    isValid = false;
                 }
             }
 
@@ -94,21 +94,21 @@ namespace BartenderPrintClient.Views
             // which runs on text change, on unfocus and on a unit switch. A field that was never
             // edited keeps whatever flag value it had before, so this pass adds no range check of
             // its own.
-            if (!returnWidthSizeError || !returnHeightSizeError)
+            if (!isWidthSizeValid || !isHeightSizeValid)
             {
-                validate = false;
+                isValid = false;
             }
 
             // The address flag is checked only for network printers. A Bluetooth printer can keep an
             // old address error without failing the save.
             if (_printerCarrier.Printer.Connection.ConnectionType != ConnectionTypes.Bluetooth) //Validation for network printers
             {
-                if (!returnIpFormatValidationError)
+                if (!isIpFormatValid)
                 {
-                    validate = false;
+                    isValid = false;
                 }
             }
-            return validate;
+            return isValid;
         }
         #endregion
 
@@ -149,7 +149,7 @@ namespace BartenderPrintClient.Views
             {
                 // The flag is set to valid first and then cleared by any failing branch. The unit
                 // switch handler depends on this to re-evaluate a field from scratch.
-                returnHeightSizeError = true;
+                isHeightSizeValid = true;
                 if (returnHeightStringFormat)
                 {
                     if (heightVal < minSize)
@@ -157,17 +157,17 @@ namespace BartenderPrintClient.Views
                         // The message uses the plural unit name unless the limit is exactly 1, so
                         // it reads "1 inch" but "20 millimetres".
                         SetHeight(txtHeight.Text, LocalizationResources.Txt_Height_cant_be_less + minSize.ToString() + " " + (minSize > 1 ? plural : singular));
-                        returnHeightSizeError = false;
+                        isHeightSizeValid = false;
                     }
                     else if (heightVal > maxSizeInPDF)
                     {
                         SetHeight(txtHeight.Text, LocalizationResources.Txt_Height_cant_be_higher + maxSizeInPDF.ToString() + " " + (maxSizeInPDF > 1 ? plural : singular)) ;
-                        returnHeightSizeError = false;
+                        isHeightSizeValid = false;
                     }
                     else if(heightValidate.EndsWith("."))
                     {
                         SetHeight(txtHeight.Text, LocalizationResources.Txt_Incorrect_format);
-                        returnHeightSizeError = false;
+                        isHeightSizeValid = false;
                     }
                     else
                     {
@@ -181,34 +181,34 @@ namespace BartenderPrintClient.Views
                     if (!_initializing)
                     {
                         SetHeight(txtHeight.Text, LocalizationResources.Txt_Fill_the_fields);
-                        returnHeightSizeError = false;
+                        isHeightSizeValid = false;
                     }
                 }
                 else
                 {
                     SetHeight(txtHeight.Text, LocalizationResources.Txt_Incorrect_format);
-                    returnHeightSizeError = false;
+                    isHeightSizeValid = false;
                 }
             }
             if (entry.ClassId == "txtWidth")
             {
-                returnWidthSizeError = true;
+                isWidthSizeValid = true;
                 if (returnWidthStringFormat)
                 {
                     if (widthVal < minSize)
                     {
                         SetWidth(txtWidth.Text, LocalizationResources.Txt_Width_cant_be_less + minSize.ToString() + " " + (minSize > 1 ? plural : singular));
-                        returnWidthSizeError = false;
+                        isWidthSizeValid = false;
                     }
                     else if (widthVal > maxSizeInPDF)
                     {
                         SetWidth(txtWidth.Text, LocalizationResources.Txt_Width_cant_be_higher + maxSizeInPDF.ToString() + " " + (maxSizeInPDF > 1 ? plural : singular));
-                        returnWidthSizeError = false;
+                        isWidthSizeValid = false;
                     }
                     else if (widthValidate.EndsWith("."))
                     {
                         SetWidth(txtWidth.Text, LocalizationResources.Txt_Incorrect_format);
-                        returnWidthSizeError = false;
+                        isWidthSizeValid = false;
                     }
                     else 
                     { 
@@ -220,20 +220,20 @@ namespace BartenderPrintClient.Views
                     if (!_initializing)
                     {
                         SetWidth(txtWidth.Text, LocalizationResources.Txt_Fill_the_fields);
-                        returnWidthSizeError = false;
+                        isWidthSizeValid = false;
                     }
                 }
                 else
                 {
                     SetWidth(txtWidth.Text, LocalizationResources.Txt_Incorrect_format);
-                    returnWidthSizeError = false;
+                    isWidthSizeValid = false;
                 }
             }
             // Writes back the normalised address returned by the validator, so the entry shows
             // that form rather than the raw text typed in.
             if (entry.ClassId == "ipAddressEntry")
             {
-                returnIpFormatValidationError = true;
+                isIpFormatValid = true;
 
                 var formatedValue = Validator.GetCorrectIpOrHost(ipAddressEntry.Text);
 
@@ -243,7 +243,7 @@ namespace BartenderPrintClient.Views
                     // validator. The raw text decides which message to show.
                     var errorText = string.IsNullOrWhiteSpace(ipAddressEntry.Text) ? LocalizationResources.Txt_Fill_the_fields : LocalizationResources.Txt_Format_Error;
                     SetHostname(ipAddressEntry.Text, errorText);
-                    returnIpFormatValidationError = false;
+                    isIpFormatValid = false;
                 }
                 else
                 {

@@ -22,7 +22,7 @@ namespace BartenderPrintClient.Views
         /// True means inches; IsInches reads this flag, and the constructor fills the size entries
         /// in inches on that basis.
         /// </summary>
-        bool isUnit = true;
+        bool isInches = true;
         PrinterModel printer;
 
         public string PrinterName { get; set; }
@@ -38,7 +38,7 @@ namespace BartenderPrintClient.Views
         public string txtLabelHeight { set => txtHeight.Text = value; }
         public string ipAddressEntryText { get => ipAddressEntry.Text; }
         public string portNameEntryText { get => portNameEntry.Text; }
-        public bool IsInches => isUnit;
+        public bool IsInches => isInches;
 
         #endregion
 
@@ -96,11 +96,11 @@ namespace BartenderPrintClient.Views
             // Non-system printers get an empty notice text.
             this.labelCannotEdit.Text = this.printer.IsSystemPrinter ? LocalizationResources.Txt_Printer_cannot_be_edited : "";
             this.labelCannotEdit.IsVisible = this.printer.IsSystemPrinter;
-            // The stored value is stringified, stripped of surrounding double quotes and parsed;
+            // The stored value is stripped of surrounding double quotes and parsed;
             // if it is not numeric the entry is left empty instead of being converted. Parsed
             // values are shown in inches to match the default unit.
-            txtWidth.Text = this.printer.LabelWidth.ToString().Trim('"').ToNullableDouble()?.ConvertMmToInchesString();
-            txtHeight.Text = this.printer.LabelHeight.ToString().Trim('"').ToNullableDouble()?.ConvertMmToInchesString();
+            txtWidth.Text = this.printer.LabelWidth.Trim('"').ToNullableDouble()?.ConvertMmToInchesString();
+            txtHeight.Text = this.printer.LabelHeight.Trim('"').ToNullableDouble()?.ConvertMmToInchesString();
 
 
 

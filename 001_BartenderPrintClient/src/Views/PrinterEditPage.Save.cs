@@ -274,21 +274,21 @@ namespace BartenderPrintClient.Views
             }
             else
             {
-                var width1 = widthVal;
-                var height1 = heightVal;
+                var widthMm = widthVal;
+                var heightMm = heightVal;
 
                 // Only centimeters need scaling. Millimeters pass through unchanged and inches
                 // took the branch above. For example, 2.5 x 4 cm becomes 25 x 40 mm.
                 if (_unitType == UnitTypes.Centimeters)
                 {
-                    width1 *= 10;
-                    height1 *= 10;
+                    widthMm *= 10;
+                    heightMm *= 10;
                 }
 
-                printerSizes.AddSizeMillimeters(width1, height1);
+                printerSizes.AddSizeMillimeters(widthMm, heightMm);
 
-                var dataPrinterSizesAddSizeInches = Newtonsoft.Json.JsonConvert.SerializeObject(printerSizes);
-                Logger.Info(Tag, "objpAddSizeMillimeters --" + dataPrinterSizesAddSizeInches);
+                var dataPrinterSizesAddSizeMillimeters = Newtonsoft.Json.JsonConvert.SerializeObject(printerSizes);
+                Logger.Info(Tag, "objpAddSizeMillimeters --" + dataPrinterSizesAddSizeMillimeters);
             }
 
             _printerCarrier.IsChecked = true;

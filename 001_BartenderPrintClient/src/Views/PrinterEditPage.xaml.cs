@@ -47,11 +47,11 @@ namespace BartenderPrintClient.Views
         private string FormatSupportedSelect = "";
         private float heightVal;
         private float widthVal;
-        private bool returnHeightSizeError = true;
-        private bool returnWidthSizeError = true;
+        private bool isHeightSizeValid = true;
+        private bool isWidthSizeValid = true;
         private object focusedElement;
         private object[] objBackup;
-        private bool returnIpFormatValidationError = false;
+        private bool isIpFormatValid = false;
         private double width;
         private double height;
         private bool isLandscape = false;
@@ -298,7 +298,6 @@ namespace BartenderPrintClient.Views
             try
             {
                 _initializing = true;
-                var debg = DateTime.Now;
                 ResetErrors();
                 WidthError.Text = "";
                 WidthError.IsVisible = false;
@@ -680,7 +679,7 @@ namespace BartenderPrintClient.Views
             DocumentFormatSupportedError.Text = "";
             DocumentFormatSupportedError.IsVisible = false;
 
-            returnIpFormatValidationError = true;
+            isIpFormatValid = true;
         }
 
         /// <summary>
