@@ -95,9 +95,9 @@ namespace BartenderPrintClient
                 
                 // The resource set is requested with createIfNotExists and tryParents both true,
                 // so a culture without its own resources falls back to a parent culture.
-                var test = new System.Resources.ResourceManager(typeof(LocalizationResources));
+                var resourceManager = new System.Resources.ResourceManager(typeof(LocalizationResources));
 
-                var resourceSet = test.GetResourceSet(culture, true, true);
+                var resourceSet = resourceManager.GetResourceSet(culture, true, true);
             }
 
             InitializeComponent();
@@ -105,7 +105,7 @@ namespace BartenderPrintClient
             // Discovery must not start before device permissions are granted. This background
             // thread polls once a second with no time limit, then calls DiscoverPrinters exactly
             // once.
-            Thread t = new Thread(() =>
+            Thread discoveryThread = new Thread(() =>
             {
                 while (true)
                 {
@@ -128,8 +128,8 @@ namespace BartenderPrintClient
                 PrintClient.Current.DiscoverPrinters(null);
             });
 
-            t.IsBackground = true;
-            t.Start();
+            discoveryThread.IsBackground = true;
+            discoveryThread.Start();
 
             // Settings, printer models and the session are set up off the UI thread so that
             // MainPage can be assigned without waiting. This thread is not a background thread.
@@ -152,8 +152,7 @@ namespace BartenderPrintClient
             if (e.ConnectionProfiles.Contains(ConnectionProfile.WiFi)
                 || e.ConnectionProfiles.Contains(ConnectionProfile.Cellular))
             {
-                var result = await ViewHelper.CheckConnection(false);
-                bool isConnection = result;
+                bool isConnection = await ViewHelper.CheckConnection(false);
                 if (isConnection)
                 {
                     Logger.Info(Tag, $" Connectivity_ConnectivityChanged - Connection");
@@ -197,8 +196,7 @@ namespace BartenderPrintClient
                 versionIsChecking = true;
                 if (Device.RuntimePlatform == Device.iOS)
                 {
-                    string currentVersion = await LookupApp();
-                    var appStore = currentVersion;
+                    string appStore = await LookupApp();
                     // LookupApp returns null on any failure. Replace then throws, and the catch
                     // below handles it like any other failed check.
                     appStore = appStore.Replace("BarTender ", string.Empty);
@@ -210,24 +208,21 @@ namespace BartenderPrintClient
                     isLatest = new Version(appStore).CompareTo(new Version(installedVersion)) <= 0;
                     lastVersion = appStore;
                     CheckLastVersionApp = true;
-                    var result = await ViewHelper.CheckConnection(false);
-                    var resultConnection = result;
+                    var resultConnection = await ViewHelper.CheckConnection(false);
                     Logger.Info(Tag, $" CheckAppUpdate - Finished at {DateTime.Now}. Connection: {resultConnection}; isLatest: {isLatest}; lastVersion: {lastVersion}");
                     versionIsChecking = false;
                     MessagingCenter.Send((object)this, "OnCheckVersionFinish", resultConnection);
                 }
                 else
                 {
-                    string store = await CrossLatestVersion.Current.GetLatestVersionNumber();
-                    var appStore = store;
+                    string appStore = await CrossLatestVersion.Current.GetLatestVersionNumber();
                     string installedVersion = CrossLatestVersion.Current.InstalledVersionNumber;
                     // A store string that Version cannot parse throws here, and the catch
                     // schedules a retry.
                     isLatest = new Version(appStore).CompareTo(new Version(installedVersion)) <= 0;
                     lastVersion = appStore;
                     CheckLastVersionApp = true;
-                    var result = await ViewHelper.CheckConnection(false);
-                    var resultConnection = result;
+                    var resultConnection = await ViewHelper.CheckConnection(false);
 
                     Logger.Info(Tag, $" CheckAppUpdate - Finished at {DateTime.Now}. Connection: {resultConnection}; isLatest: {isLatest}; lastVersion: {lastVersion}");
                     versionIsChecking = false;

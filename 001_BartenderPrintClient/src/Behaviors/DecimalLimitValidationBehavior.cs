@@ -30,15 +30,12 @@ namespace BartenderPrintClient.Behaviors
             // The separator is supplied by the platform helper, not hard-coded.
             var decimalSeparator = DependencyService.Get<ICrossPlatformHelper>().GetDecimalSeparator();
 
-            var decimalSeparatorCountIsOK = true;
-            var numericValuesIsOK = true;
-
             // Empty or whitespace-only text is accepted unchanged, so the field can be cleared.
             if (!string.IsNullOrWhiteSpace(args.NewTextValue))
             {
-                decimalSeparatorCountIsOK = args.NewTextValue.Count(x => x == decimalSeparator) <= 1;
+                var decimalSeparatorCountIsOK = args.NewTextValue.Count(x => x == decimalSeparator) <= 1;
                 
-                numericValuesIsOK = args.NewTextValue.ToCharArray().All(x => char.IsDigit(x) || decimalSeparator == x);
+                var numericValuesIsOK = args.NewTextValue.ToCharArray().All(x => char.IsDigit(x) || decimalSeparator == x);
 
                 if (!decimalSeparatorCountIsOK || !numericValuesIsOK)
                 {

@@ -36,7 +36,7 @@ namespace BartenderPrintClient.Behaviors
 
                 // The digit check alone is not enough: text that Utils.StringToInt cannot parse is
                 // also refused.
-                if (!Utils.StringToInt(args.NewTextValue, out var intResult))
+                if (!Utils.StringToInt(args.NewTextValue, out _))
                 {
                     ((CustomMaterialEntryController)sender).Text = args.OldTextValue;
                     return;

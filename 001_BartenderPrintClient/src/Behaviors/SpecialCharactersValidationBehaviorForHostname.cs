@@ -10,7 +10,7 @@ namespace BartenderPrintClient.Behaviors
         /// Text is accepted only if every character is in this set: ASCII letters, digits,
         /// underscore, hyphen, dot and colon.
         /// </summary>
-        private const string SpecialCharacters = "qwertyuiopasdfghjklzxcvbnmQWERTYUIOPASDFGHJKLZXCVBNM1234567890_-.:";
+        private const string AllowedCharacters = "qwertyuiopasdfghjklzxcvbnmQWERTYUIOPASDFGHJKLZXCVBNM1234567890_-.:";
         private string _ignoreExpectedText = "";
         private int _newCursorPosition = 0;
 
@@ -47,7 +47,7 @@ namespace BartenderPrintClient.Behaviors
 
                 // While the control is disabled, every non-empty change is reverted to
                 // OldTextValue.
-                var textIsValid = control.IsEnabled && args.NewTextValue.ToCharArray().All(x => SpecialCharacters.Contains(x));
+                var textIsValid = control.IsEnabled && args.NewTextValue.ToCharArray().All(x => AllowedCharacters.Contains(x));
 
                 control.Text = textIsValid ? args.NewTextValue : args.OldTextValue;
                 

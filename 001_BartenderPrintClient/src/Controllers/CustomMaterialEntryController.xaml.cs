@@ -35,8 +35,8 @@ namespace BartenderPrintClient.Controllers {
                         control.containerFrame.OutlineColor = control.IsDisabled ? Color.FromHex("#BCBCBC") :control.HasError ?  Color.Red : Color.FromHex("#007EA3");
                         control.placeholderText.TextColor = control.HasError ? Color.Red : Color.FromHex("#007EA3");
                     } 
-                    catch(Exception legacyError){
-                        Console.WriteLine(legacyError.Message);
+                    catch(Exception ex){
+                        Console.WriteLine(ex.Message);
                     }
                 }
                 );
@@ -287,7 +287,6 @@ namespace BartenderPrintClient.Controllers {
 
         void PositionLabels()
         {
-            var y = containerFrame.Height;
             var height = placeholderContainer.Height;
             var x = customEntry.AnchorX + 10;
 
@@ -295,9 +294,6 @@ namespace BartenderPrintClient.Controllers {
             // example, a caption 20 high goes to y = -10, and x is the entry's AnchorX plus 10.
             Point pt = new Point(x, -height / 2);
             MoveAbsoluteChildTo(placeholderContainer, pt.X, pt.Y);
-
-            pt.X += placeholderContainer.Width;
-            pt.Y += placeholderContainer.Height;
         }
 
         static void MoveAbsoluteChildTo(View child, double x, double y)

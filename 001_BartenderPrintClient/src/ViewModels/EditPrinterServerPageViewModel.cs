@@ -551,10 +551,10 @@ namespace BartenderPrintClient.ViewModels
                     // IsPrintRouteNeeded tells the copy whether the print router address is
                     // required during validation.
                     prd.SetPrintRouterUrl(_printRouteURL, IsPrintRouteNeeded);
-                    List<PrintRouterValidationError> validationOuresults = await prd.Validate();
+                    List<PrintRouterValidationError> validationResults = await prd.Validate();
                     // A null result means no errors. An empty list would go to the error branch,
                     // find nothing to flag, and save nothing.
-                    if (validationOuresults == null)
+                    if (validationResults == null)
                     {
                         // The old entry is removed before the new one is added. If the add fails,
                         // the old entry is already gone and no alert is shown.
@@ -594,7 +594,7 @@ namespace BartenderPrintClient.ViewModels
                     else
                     {
 
-                        foreach (PrintRouterValidationError error in validationOuresults)
+                        foreach (PrintRouterValidationError error in validationResults)
                         {
                             switch (error)
                             {

@@ -564,8 +564,6 @@ namespace BartenderPrintClient.ViewModels
                     // The loading popup is pushed only once connected; each path after this point
                     // must call HidePopup to remove it.
                     await PopupNavigation.PushAsync(new LoadingPage());
-                    char[] chars = new char[1];
-                    chars[0] = ' ';
 
                     // These repeat the RestoreErrors call above, so the flags are false before
                     // validation whatever happened in between.

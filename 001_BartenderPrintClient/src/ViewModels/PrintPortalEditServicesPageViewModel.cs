@@ -131,15 +131,15 @@ namespace BartenderPrintClient.ViewModels
 
         private async void DeletePortalCommandExecute(Guid id)
         {
-            // getServer is null if the id is not in the list, and the Editable check below would
+            // serverToDelete is null if the id is not in the list, and the Editable check below would
             // then throw.
-            PrintRouterDefinition getServer = PortalPrintServers.FirstOrDefault(x => x.Id == id);
+            PrintRouterDefinition serverToDelete = PortalPrintServers.FirstOrDefault(x => x.Id == id);
 
-            if (getServer.Editable)
+            if (serverToDelete.Editable)
             {
                 PrintRouterDefinition LastPrintRouterDefinition = HistoryPreferences.Current.GetLastPrintPortal();
                 var result = await Application.Current.MainPage.DisplayAlert(LocalizationResources.Txt_Confirmation,
-                    LocalizationResources.Txt_Are_you_sure_you_want_to_delete_this + " " + "\n\n" + getServer.Name , LocalizationResources.Txt_Delete, 
+                    LocalizationResources.Txt_Are_you_sure_you_want_to_delete_this + " " + "\n\n" + serverToDelete.Name , LocalizationResources.Txt_Delete, 
                     LocalizationResources.Txt_Cancel);
                 if (result)
                 {
@@ -147,14 +147,14 @@ namespace BartenderPrintClient.ViewModels
 
                     if (deleted)
                     {
-                        if (LastPrintRouterDefinition != null && LastPrintRouterDefinition.Id == getServer.Id)
+                        if (LastPrintRouterDefinition != null && LastPrintRouterDefinition.Id == serverToDelete.Id)
                         {
                             HistoryPreferences.Current.SaveLastPrintPortal(null);
                         }
                         // Deleting the server in use stops the connection and clears the current
                         // definition, so the app does not keep talking to a removed server.
                         if (PrintRouterConnection.Current.CurrentPrintRouterDefinition != null &&
-                            PrintRouterConnection.Current.CurrentPrintRouterDefinition.Id == getServer.Id)
+                            PrintRouterConnection.Current.CurrentPrintRouterDefinition.Id == serverToDelete.Id)
                         {
                             PrintRouterConnection.Current.StopAsync();
                             MessagingCenter.Send<Object>(this, "AppSessionManagerController");
