@@ -557,7 +557,7 @@ namespace BartenderPrintClient.ViewModels
                     if (validationResults == null)
                     {
                         // The old entry is removed before the new one is added. If the add fails,
-                        // the old entry is already gone and no alert is shown.
+                        // the old entry is put back and no alert is shown.
                         Settings.Current.RemovePrintRoute(printRouterDefinition.Id);
                         bool res = Settings.Current.AddPrintRoute(_serverName, _url, _printRouteURL);
                         if (res)
@@ -587,6 +587,11 @@ namespace BartenderPrintClient.ViewModels
 
                             await Application.Current.MainPage.DisplayAlert(null, LocalizationResources.Txt_Portal_Server_Successfully_Saved, LocalizationResources.Txt_Ok); 
 
+                        }
+                        else
+                        {
+                            Settings.Current.PrintRouterDefinitions.Add(printRouterDefinition);
+                            Settings.Current.SavePrintRoutes();
                         }
 
                     }
