@@ -488,8 +488,8 @@ namespace BartenderPrintClient.Droid
                 if (isStartCommunication)
                 {
                     // Success is set up front and downgraded inside the loop. An exception in
-                    // the loop is only logged; the connection is still closed below and the status
-                    // keeps its last value.
+                    // the loop is logged and gives UnableToPrint; the connection is still closed
+                    // below.
                     actionResult.Status = PrintJobStatus.Success;
                     try
                     {
@@ -501,7 +501,7 @@ namespace BartenderPrintClient.Droid
                             {
                                 Android.Util.Log.Info(Tag, $"PrintJob was cancelled");
                                 actionResult.Status = PrintJobStatus.Cancelled;
-                                return actionResult;
+                                break;
                             }
 
                             PrinterStatus resultPrint = printer.PrintImage(bitmap.ToBitmap());
@@ -527,6 +527,7 @@ namespace BartenderPrintClient.Droid
                     catch (Exception ex)
                     {
                         Android.Util.Log.Error(Tag, ex.Message);
+                        actionResult.Status = PrintJobStatus.UnableToPrint;
                     }
 
                     System.Threading.Thread.Sleep(500);
