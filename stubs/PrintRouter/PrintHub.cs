@@ -14,6 +14,12 @@ public class PrintHub(RouterHost host) : Hub
         else await Clients.Caller.SendAsync("InitializeClientConnection", 2);
     }
 
+    public override Task OnDisconnectedAsync(Exception? exception)
+    {
+        host.Add("Disconnected", Context.ConnectionId);
+        return base.OnDisconnectedAsync(exception);
+    }
+
     public Task RegisterClientV1(Guid clientId, int featureVersion, string location, JArray printers) =>
         Registered(nameof(RegisterClientV1), printers, clientId, featureVersion, location, printers);
 

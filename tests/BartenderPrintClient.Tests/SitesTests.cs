@@ -126,6 +126,8 @@ namespace BartenderPrintClient.Tests
                 Type(page, "portalPrintUrl", router.Url);
                 Run(vm.SaveNewPrinterServerCommand);
                 Assert.Equal(": The site was saved.", RunningApp.PressDialog(false));
+                var check = router.Events.First(e => e.Method == "Connected");
+                await router.WaitForAsync("Disconnected", e => (string)e.Args[0] == (string)check.Args[0]);
                 RunningApp.Until(() => Screen == Screens.WebView && PopupNavigation.Instance.PopupStack.Count == 0);
 
                 Assert.Contains("\"Name\":\"Local\"", Preferences.Get("print_routes", ""));

@@ -170,7 +170,7 @@ namespace BartenderPrintClient.Models.Helpers
                 // trailing slash removed first.
                 url += "/print";
 
-                HubConnection connection = new HubConnectionBuilder().AddNewtonsoftJsonProtocol().WithUrl(url).Build();
+                await using HubConnection connection = new HubConnectionBuilder().AddNewtonsoftJsonProtocol().WithUrl(url).Build();
                 bool result = false;
 
                 connection.Remove("InitializeClientConnection");
