@@ -68,15 +68,15 @@ namespace BartenderPrintClient.Models {
         }
 
         /// <summary>
-        /// Matches on name or URL, then adds the existing entry to the list again, so the list then
-        /// holds that same entry twice.
+        /// Matches on name or URL, then gives the matched entry the name and URL passed in.
         /// </summary>
         public bool EditPrintRoute(string name, string url) {
             PrintRouterDefinition route = new PrintRouterDefinition(name, url, null);
 
             PrintRouterDefinition oldRoute = this.PrintRouterDefinitions.Find(x => x.Equals(route));
             if (oldRoute != null) {
-                this.PrintRouterDefinitions.Add(oldRoute);
+                oldRoute.Name = name;
+                oldRoute.URL = url;
                 this.SavePrintRoutes();
                 return true;
             }
