@@ -224,6 +224,7 @@ namespace BartenderPrintClient.Models.Helpers
                 };
 
                 bitImages.Add(bitImage);
+                bitmap.Dispose();
             }
 
             return bitImages;
@@ -241,6 +242,7 @@ namespace BartenderPrintClient.Models.Helpers
             foreach (SKBitmap bitmap in bitmaps)
             {
                 result.Add(ConvertTo1Bpp(bitmap, 128));
+                bitmap.Dispose();
             }
 
             return result;
@@ -263,6 +265,7 @@ namespace BartenderPrintClient.Models.Helpers
                         // because the stream acutally contains a some printable information
                         Logger.Info(Tag, "PDF is NOT blank");
                         var count = (uint)bitmaps.Count;
+                        bitmaps.ForEach(bitmap => bitmap.Dispose());
                         PrintJobChunk chunk = PrintQueue.Current.GetCurrentPrintJob().GetCurrentPrintJobChunk();
                         chunk.UpdateTotalPages(count);
                         return count;
@@ -272,6 +275,7 @@ namespace BartenderPrintClient.Models.Helpers
 
             // If nothing was found, then the PDF is empty
             Logger.Info(Tag, "PDF IS blank");
+            bitmaps.ForEach(bitmap => bitmap.Dispose());
             return 0;
         }
 

@@ -145,6 +145,7 @@ namespace BartenderPrintClient.Models.Printers
                 {
                     var labels = Models.Helpers.Pdf.PdfToBitmapPrint(bytes, printer, cts, true);
                     var urf = Unirast.Render(printer, labels);
+                    labels.ForEach(label => label.Bitmap.Dispose());
                     streams.Add(new MemoryStream(urf));
 
                     documentFormat = "image/urf";
@@ -155,6 +156,7 @@ namespace BartenderPrintClient.Models.Printers
                 {
                     var labels = Models.Helpers.Pdf.PdfToBitmapPrint(bytes, printer, cts, true);
                     var pwg = BartenderPrintClient.Raster.Pwg.Pwg.Render(printer, labels);
+                    labels.ForEach(label => label.Bitmap.Dispose());
                     streams.Add(new MemoryStream(pwg));
 
                     documentFormat = "image/pwg-raster";
